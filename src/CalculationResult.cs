@@ -3,7 +3,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using CoreModel;
-using Steel;
 
 
 namespace SteelBm {

@@ -1,16 +1,11 @@
 using Deck;
-using Deck.Properties;
 using Print_Preview;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SP3D.Support.Middle;
-using Model;
 using System.Data.SqlClient;
 using Steel_db;
-using Units;
 using System.Drawing.Printing;
-using CustomMessageBoxApplication;
 
 namespace SteelBm
 {

@@ -1,9 +1,4 @@
 using CustomMessageBox;
-using SteelBeamDesign.Diagrams.Bm;
-using SteelBeamDesign.Forms;
-using SteelBeamDesign.Methods;
-using SteelBeamDesign.Properties;
-using SteelBeamDesign.Structures;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -3,9 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using IXTETOR_Project;
 using Analysis;
-using BusinessManager;
 using System.Runtime.CompilerServices;
 using System.ComponentModel.Design.Serialization;
 

@@ -1,4 +1,3 @@
-using Analysis.DAnalysis;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -2,12 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing.Text;
-using LimitStateDesign.Combinations;
-using LimitStateDesign.Deck;
-using LimitStateDesign.Analysis;
-using LimitStateDesign.Steel;
 using CoreModel;
-using LimitStateDesign.Steel_Integration;
 
 namespace SteelBm
 {

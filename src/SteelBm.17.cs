@@ -4,9 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Data.OleDb;
 using Analysis;
 using Deck;
-using Custom_MessageBox;
-using Search_Steel_Database;
-using Steel_Shear_;
 
 namespace SteelBm
 {

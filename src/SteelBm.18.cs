@@ -1,15 +1,11 @@
 using Analysis;
-using BusinessManager;
 using Combinations;
 using CoreModel;
 using Deck;
 using Steel_db;
-using Steel_db.Classes;
-using Steel_db.Schemas;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Units;
 
 namespace SteelBm
 {

@@ -7,10 +7,8 @@ using System.Linq;
 using System.Windows.Markup;
 using System.Windows;
 using WpfMath;
-using UnitConversions;
 using Deck;
 using CustomMessageBox;
-using CIR._3D;
 
 namespace SteelBm
 {

@@ -1,6 +1,3 @@
-using BusinessManager;
-using SteelCalcs;
-using SteelCalcs.Main_Windows;
 using System;
 using System.Drawing;
 using System.IO;

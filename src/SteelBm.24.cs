@@ -4,15 +4,12 @@ using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using BusinessManager;
 
 using Combinations;
 
 using Deck;
 
-using Section_db;
 
-using Units;
 
 namespace SteelBm
 {

@@ -1,20 +1,12 @@
 using Analysis;
 using Combinations;
 using CustomMessageBox;
-using DBase;
-using DeckOps;
-using Geo;
-using Geo.Analysis;
-using Saving;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System.Windows.Threading;
-using UnitsNet;
-using UnitsNet.Units;
 using WpfMath;
 
 namespace SteelBm

@@ -1,4 +1,3 @@
-using BusinessManager;
 using CoreModel;
 using System;
 using System.Drawing;

@@ -1,8 +1,6 @@
 using AboutBox;
 using Analysis;
-using BusinessManager;
 using Combinations;
-using Controls;
 using Deck;
 using Microsoft.Win32;
 using System;

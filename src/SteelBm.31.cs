@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using MessageBox = CustomMessageBox.MessageBox;
 #endregion
 
 namespace SteelBm {

@@ -1,7 +1,5 @@
 #region using directives
 
-using SteelBm;
-using DataGrid_Utilities;
 
 using System;
 using System.Drawing;

@@ -4,12 +4,9 @@ using CustomMessageBox;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using BusinessManager;
-using PrintPreview;
 using Combinations;
 using Analysis;
 using Deck;
-using Units;
 
 namespace SteelBm
 {

@@ -11,7 +11,6 @@ using UnitSystem;
 using Steel_db;
 using AboutBox;
 using CustomMessageBox;
-using BusinessManager;
 //------------------------------------------------------------
 namespace SteelBm
 {

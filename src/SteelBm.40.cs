@@ -1,7 +1,5 @@
 using Analysis;
 using AboutBox;
-using CombinationsBirl;
-using SteelDB;
 using Deck;
 using Print_Preview;
 using System;

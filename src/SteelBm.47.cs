@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Windows.Forms;
-using Units;
 using CoreModel;
 using CustomMessageBox;
 

@@ -1,9 +1,6 @@
-using Comb;
-using Steeldb;
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Units;
 using static CustomMessageBox.CustomMessageBox;
 
 namespace SteelBm

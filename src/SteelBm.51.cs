@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Units;
 
 
 namespace SteelBm

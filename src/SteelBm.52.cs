@@ -8,11 +8,7 @@ using System.Windows.Forms;
 using Combinations;
 using CustomMessageBox;
 using Analysis;
-using Descriptions = ALNORIO.Steel.FileSave.Descriptions;
-using ALNORIO.Steel.FileSave;
-using BusinessManager;
 using CoreModel;
-using Analytics = CoreModel.Analytics;
 
 namespace SteelBm
 {

@@ -1,4 +1,3 @@
-using BusinessManager;
 using Combinations;
 using CoreModel;
 using CustomMessageBox;

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
 using System.Drawing.Drawing2D;
-using BusinessManager;
 using WpfMath;
-using Steel;
 
 namespace SteelBm
 {

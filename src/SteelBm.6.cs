@@ -5,10 +5,7 @@ using Deck;
 using CustomMessageBox;
 using WpfMath;
 using AboutBox;
-using PrintPreview;
 using Combinations;
-using BusinessObject;
-using SteelDb;
 using Analysis;
 
 namespace SteelBm

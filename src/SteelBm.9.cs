@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using CSUnits;
 using CustomMessageBox;
-using About;
-using Section_Database_Project;
 using Deck;
 using Combinations;
 
