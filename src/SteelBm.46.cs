@@ -33,24 +33,6 @@ namespace SteelBm
         private TextBox textBox_w5End_Const;
         private TextBox textBox_w6Start_Const;
         private TextBox textBox_w6End_Const;
-        /// <summary>
-        /// Indexed 1 to 7 by segment: "Span 1" to "Span 5" map to 1 to 5, "L Cant" to 6, and any
-        /// other name to 7. Index 0 is never read in these handlers.
-        /// </summary>
-        internal double[] spanLength;
-        /// <summary>
-        /// Compared by exact, case-sensitive equality. Any name not listed, including null, selects
-        /// index 7.
-        /// </summary>
-        private string segmentInLoads;
-        /// <summary>
-        /// Only [1, 1, k] is read here, where k is the same segment index used for spanLength.
-        /// </summary>
-        internal double[,,] startEndVariable_Precomb;
-        /// <summary>
-        /// Only [1, 2, k] is read here, where k is the same segment index used for spanLength.
-        /// </summary>
-        internal double[,,] startEnd_Const;
 
         /// <summary>
         /// Filters keys for the end box of s1. On Enter, it clamps the end to the segment length u.

@@ -16,50 +16,16 @@ namespace SteelBm
     {
         #region Variables
 
-        /// <summary>
-        /// Set only by the KeyPress handlers, on Enter, to the box text after any capping. The
-        /// Leave handlers never write it.
-        /// </summary>
-        string textInControl;      // variable save what the user write in a controls
 
         //Text controls of static loads (Const Dead And Live Loads)
         private System.Windows.Forms.TextBox textBox_w1Start_Precomb_Const;
         private System.Windows.Forms.TextBox textBox_w1End_Precomb_Const;
         private System.Windows.Forms.TextBox textBox_w2Start_Precomb_Const;
         private System.Windows.Forms.TextBox textBox_w2End_Precomb_Const;
-        private System.Windows.Forms.TextBox textBox_w1Start_Const;
-        private System.Windows.Forms.TextBox textBox_w1End_Const;
-        private System.Windows.Forms.TextBox textBox_w2Start_Const;
-        private System.Windows.Forms.TextBox textBox_w2End_Const;
-        private System.Windows.Forms.TextBox textBox_w3Start_Const;
-        private System.Windows.Forms.TextBox textBox_w4Start_Const;
-        private System.Windows.Forms.TextBox textBox_w5Start_Const;
-        private System.Windows.Forms.TextBox textBox_w3End_Const;
-        private System.Windows.Forms.TextBox textBox_w4End_Const;
-        private System.Windows.Forms.TextBox textBox_w5End_Const;
-        private System.Windows.Forms.TextBox textBox_w6Start_Const;
-        private System.Windows.Forms.TextBox textBox_w6End_Const;
 
         
-        /// <summary>
-        /// Indexed by segment: 1 to 5 for "Span 1" to "Span 5", 6 for "L Cant", and 7 for any other
-        /// value of segmentInLoads. Every handler reads up to index 7, so this array needs at least
-        /// 8 entries before a load box takes input. Index 0 is not read here.
-        /// </summary>
-        internal double[] spanLength;
-        /// <summary>
-        /// Matched by exact, case-sensitive equality. Any other text, including null, falls through
-        /// to segment 7.
-        /// </summary>
-        string segmentInLoads;
 
         // 3D array for Const Static Load
-        internal double[,,] startEnd_Const = new double[4, 5, 8];
-        /// <summary>
-        /// Same layout as startEnd_Const. Here only the Precomb Start handlers read it, at [1, 2,
-        /// k].
-        /// </summary>
-        internal double[,,] startEnd_Precomb_Const = new double[4, 5, 8];
         #endregion
 
 
