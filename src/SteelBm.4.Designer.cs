@@ -890,6 +890,7 @@ this.tabPage_Loads.Controls.Add(this.comboBox_SegmentInLoads);
 this.tabPage_Loads.Controls.Add(this.label306);
 this.tabPage_Loads.Controls.Add(this.groupBoxCombinations);
 this.tabPage_Loads.Controls.Add(this.groupBox_DesignMethod);
+this.tabPage_Loads.Controls.Add(this.label_ASD_CombinationNote);
 this.tabPage_Loads.Controls.Add(this.tabControl1);
 this.tabPage_Loads.Location = new System.Drawing.Point(4, 22);
 this.tabPage_Loads.Name = "tabPage_Loads";
@@ -1021,6 +1022,14 @@ this.groupBox_DesignMethod.Size = new System.Drawing.Size(310, 70);
 this.groupBox_DesignMethod.TabIndex = 141;
 this.groupBox_DesignMethod.TabStop = false;
 this.groupBox_DesignMethod.Text = "Design Method";
+// 
+// label_ASD_CombinationNote
+// 
+this.label_ASD_CombinationNote.AutoSize = true;
+this.label_ASD_CombinationNote.ForeColor = System.Drawing.Color.DarkRed;
+this.label_ASD_CombinationNote.Location = new System.Drawing.Point(226, 209);
+this.label_ASD_CombinationNote.Name = "label_ASD_CombinationNote";
+this.label_ASD_CombinationNote.Text = "ASD: loads are combined with the service load combinations";
 // 
 // radioButton_LRFD
 // 

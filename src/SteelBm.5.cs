@@ -192,7 +192,7 @@ namespace SteelBm
             graph4.DrawLine(Pens.Black, new Point(20, 1017), new Point(260, 1017));
             // Exact floating-point equality. The Direct Analysis note appears only when
             // stiffnessFactor holds exactly the same value as phi_sc; any other value prints 1.0.
-            if (this.stiffnessFactor == this.phi_sc)
+            if (this.stiffnessFactor == phi_sc)
             {
                 graph4.DrawString("Stiffness factor = 0.8  (Direct Analysis Method)", italic, Brushes.Blue, 20f, 1020f);
             }

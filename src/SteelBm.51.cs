@@ -199,6 +199,7 @@ namespace SteelBm
             this.groupBox_DesignMethod = new System.Windows.Forms.GroupBox();
             this.radioButton_LRFD = new System.Windows.Forms.RadioButton();
             this.radioButton_ASD = new System.Windows.Forms.RadioButton();
+            this.label_ASD_CombinationNote = new System.Windows.Forms.Label();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage_FinalLoads = new System.Windows.Forms.TabPage();
             this.tabControl_Loads = new System.Windows.Forms.TabControl();

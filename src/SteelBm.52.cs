@@ -2131,7 +2131,7 @@ namespace SteelBm
 			this.comboBox_CombinationInGraph.Name = "comboBox_CombinationInGraph";
 			this.comboBox_CombinationInGraph.Size = new System.Drawing.Size(40, 21);
 			this.comboBox_CombinationInGraph.TabIndex = 55;
-			this.comboBox_CombinationInGraph.SelectedIndexChanged += new System.EventHandler(this.comboBox_CombinationInGraph_SelectedIndexChanged);
+			this.comboBox_CombinationInGraph.SelectedIndexChanged += new System.EventHandler(this.comboBoxCombinationInGraph_SelectedIndexChanged);
 			// 
 			// label_CombinationInGraph
 			// 
@@ -2150,7 +2150,7 @@ namespace SteelBm
 			this.comboBox_SegmentInGraph.Name = "comboBox_SegmentInGraph";
 			this.comboBox_SegmentInGraph.Size = new System.Drawing.Size(40, 21);
 			this.comboBox_SegmentInGraph.TabIndex = 53;
-			this.comboBox_SegmentInGraph.SelectedIndexChanged += new System.EventHandler(this.comboBox_SegmentInGraph_SelectedIndexChanged);
+			this.comboBox_SegmentInGraph.SelectedIndexChanged += new System.EventHandler(this.comboBoxSegmentInGraph_SelectedIndexChanged);
 			// 
 			// label252
 			// 
