@@ -10,16 +10,25 @@ namespace SteelBm.Tests
     /// <summary>Drives the program's windows as a user would: shows a dialog, acts on it once it is up.</summary>
     static class Ui
     {
-        /// <summary>Shows the dialog modally and runs act when it is up; act closes it (OK, Cancel).</summary>
+        /// <summary>Shows the dialog modally and runs act when it is up; act closes it (OK, Cancel).
+        /// Driven from VisibleChanged, not Shown: Mono raises Shown only at a dialog's first opening,
+        /// and the main window opens the same dialog again.</summary>
         public static DialogResult Run(Form dialog, Action act)
         {
             Exception failure = null;
-            dialog.Shown += (s, e) =>
+            EventHandler up = null;
+            up = (s, e) =>
             {
-                try { act(); }
-                catch (Exception ex) { failure = ex; }
-                if (dialog.Visible) dialog.Close();
+                if (!dialog.Visible) return;
+                dialog.VisibleChanged -= up;
+                dialog.BeginInvoke(new Action(() =>
+                {
+                    try { act(); }
+                    catch (Exception ex) { failure = ex; }
+                    if (dialog.Visible) dialog.Close();
+                }));
             };
+            dialog.VisibleChanged += up;
             DialogResult result = dialog.ShowDialog();
             if (failure != null) throw new Exception("while the dialog was up", failure);
             return result;
