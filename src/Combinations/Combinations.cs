@@ -62,12 +62,15 @@ namespace Combinations
         }
 
         /// <summary>
-        /// Hands the tables of the last Populate on to ServiceFactors and FactoredFactors.
+        /// Hands the tables of the last Populate on to ServiceFactors and FactoredFactors. The main
+        /// window runs combinations 1 to 13 for either method, so FactoredFactors gets a 13th row,
+        /// left empty.
         /// </summary>
         public void AssignValues()
         {
             ServiceFactors = serviceTable;
-            FactoredFactors = factoredTable;
+            FactoredFactors = new double[13, 6];
+            Array.Copy(factoredTable, FactoredFactors, factoredTable.Length);
         }
 
         /// <summary>
