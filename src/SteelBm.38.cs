@@ -839,7 +839,7 @@ namespace SteelBm
             deckHeight = dk.DeckHeight;
             deck_wr_hr = dk.Wr_hr;
             deck_wr = dk.Wr;
-            deckWeight = dk.DeckHeight;
+            deckWeight = dk.DeckWeight;
             if (loadEvent == "n") Refreshing();
         }
 

@@ -81,6 +81,15 @@ namespace SteelBm
         private static string direcCommon = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
         private static string appPath = Application.StartupPath;
 
+        /// <summary>
+        /// False until defaults are saved: a new installation has none, and the start saves the
+        /// window's own start values as the defaults that ReadInitial seeds a new design with.
+        /// </summary>
+        internal bool DefaultsSaved
+        {
+            get { return File.Exists(fileInitial); }
+        }
+
         private const double pi = Math.PI;
         // Resistance factors: concrete (CSA S16-19) and stud capacity reduction; the ASD divisors
         // follow 1.67 = 1 / 0.5988 for steel.

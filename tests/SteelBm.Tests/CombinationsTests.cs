@@ -37,9 +37,11 @@ namespace SteelBm.Tests
                 new[] { 0.9, 0, 0, 0, 1, 0 }, new[] { 0.9, 0, 0, 0, 0, 1 },
             };
             Assert.Equal(13, dlg.ServiceFactors.GetLength(0));
-            Assert.Equal(12, dlg.FactoredFactors.GetLength(0));
+            // The main window runs 13 combinations either way: the 13th factored row stays empty.
+            Assert.Equal(13, dlg.FactoredFactors.GetLength(0));
             for (int r = 0; r < 13; r++) Assert.Equal(asd[r], Row(dlg.ServiceFactors, r));
             for (int r = 0; r < 12; r++) Assert.Equal(lrfd[r], Row(dlg.FactoredFactors, r));
+            Assert.Equal(new double[6], Row(dlg.FactoredFactors, 12));
 
             // f1 1.0 changes only the L of LRFD rows 3, 4, 7, 8 and 9.
             dlg = Load("1.0", "n");
