@@ -791,9 +791,16 @@ namespace SteelBm
             // non-load refresh.
             Refreshing();
 
-            // Preview
-            ((ToolStrip)dlgPrintPreview.Controls[1]).Items.RemoveAt(0);
-            ((ToolStrip)dlgPrintPreview1.Controls[1]).Items.RemoveAt(0);
+            // Preview: the first item of each preview's toolbar, Print, is taken off. The toolbar
+            // is a ToolStrip on .NET and a ToolBar under Mono.
+            foreach (PrintPreviewDialog preview in new[] { dlgPrintPreview, dlgPrintPreview1 })
+            {
+                foreach (Control bar in preview.Controls)
+                {
+                    (bar as ToolStrip)?.Items.RemoveAt(0);
+                    (bar as ToolBar)?.Buttons.RemoveAt(0);
+                }
+            }
         }
     }
 }

@@ -103,7 +103,10 @@ namespace SteelBm
                        limitState_Const, limitState_Neg_Const, M_stage_controls, segment_MmaxPos,
                        segment_MmaxNeg, comb_MmaxPos, comb_MmaxNeg, combInDiagrams, fileSave = "";
 
-        private Image graphImage3, graphImage4, graphImage5, graphImage6c, graphImage16;
+        // The report pages size their diagrams from the images they drew last, so the first
+        // print starts from blank images of the sizes Graph3 to Graph5 draw.
+        private Image graphImage3 = new Bitmap(690, 145), graphImage4 = new Bitmap(690, 185), graphImage5 = new Bitmap(690, 185);
+        private Image graphImage6c, graphImage16;
 
         private Control lastControlEntered;
 
