@@ -287,7 +287,8 @@ namespace SteelBm
 			graphImage4 = Graph4();
 			graphImage5 = Graph5();
 
-			// The Graphics objects from CreateGraphics are not disposed here.
+			// The Graphics objects from CreateGraphics are disposed at the end, which is what puts
+			// the drawing on screen under Mono.
 			Graphics graphics3 = panel_BeamElevation.CreateGraphics();
 			Graphics graphics4 = panel_ShearDiagram.CreateGraphics();
 			Graphics graphics5 = panel_MomentDiagram.CreateGraphics();
@@ -305,6 +306,9 @@ namespace SteelBm
 			graphics5.DrawImage(
 				graphImage5, 0, 0,
 				graphImage5.Width, graphImage5.Height);
+			graphics3.Dispose();
+			graphics4.Dispose();
+			graphics5.Dispose();
 		}
 		#endregion Moment diagram
 	}
