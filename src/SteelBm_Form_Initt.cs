@@ -187,11 +187,6 @@ namespace SteelBm
             this.dlgPrintPreview1.Name = "dlgPrintPreview1";
             this.dlgPrintPreview1.Visible = false;
             // 
-            // printDocument1
-            // 
-            this.printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.printDocument1_BeginPrint);
-            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
-            // 
             // dlgPrint1
             // 
             this.dlgPrint1.Document = this.printDocument1;
