@@ -17,15 +17,6 @@ namespace SteelBm
             graph.Clear(Color.White);
             graph.TranslateTransform(panel_Detailed.AutoScrollPosition.X, panel_Detailed.AutoScrollPosition.Y);
 
-            // The diagram pages size their graphs from the diagrams last drawn: before the first
-            // Render there are none yet.
-            if (graphImage3 == null)
-            {
-                graphImage3 = Graph3();
-                graphImage4 = Graph4();
-                graphImage5 = Graph5();
-            }
-
             int pageShown = page, segmentShown = segmentInDiagramsIndex, combShown = combInDiagramsIndex;
             Image graph3 = graphImage3, graph4 = graphImage4, graph5 = graphImage5;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -32,6 +33,60 @@ namespace SteelBm.Tests
             DialogResult result = dialog.ShowDialog();
             if (failure != null) throw new Exception("while the dialog was up", failure);
             return result;
+        }
+
+        /// <summary>
+        /// Opens the main window with the design as Program.Main does, runs act once it is up, and
+        /// closes it (which hands the design back). Message boxes it shows, such as the trial
+        /// notices, are answered OK and their texts returned.
+        /// </summary>
+        public static List<string> Window(CalculationResult design, Action<SteelBm> act)
+        {
+            var messages = new List<string>();
+            var window = new SteelBm();
+            if (!window.DefaultsSaved) window.SaveInitial();
+            window.calcResult = design;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.GetType().FullName.Contains("MessageBox"))
+                    {
+                        messages.Add(open.Text + ": " + Text(open));
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            answer.Start();
+            try
+            {
+                Run(window, () => act(window));
+            }
+            finally
+            {
+                answer.Stop();
+                window.Dispose();
+            }
+            return messages;
+        }
+
+        /// <summary>Types text into a box of the window and presses Enter, which commits it.</summary>
+        public static void Type(Form window, TextBox box, string text)
+        {
+            window.ActiveControl = box;
+            box.Text = text;
+            var enter = new KeyPressEventArgs('\r');
+            MethodInfo press = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            press.Invoke(box, new object[] { enter });
+        }
+
+        // The message of a box as Mono's MessageBox form holds it.
+        static string Text(Form box)
+        {
+            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? "" : (string)text.GetValue(box);
         }
 
         public static T Get<T>(object owner, string name)

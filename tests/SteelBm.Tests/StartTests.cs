@@ -1,0 +1,52 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SteelBm.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void ANewDesignOpensCalculatedInTrialMode()
+        {
+            CalculationResult design = Program.Read(null);
+            Assert.Equal("y", design.demo);
+            Assert.Null(design.key);
+
+            double ratio = double.NaN;
+            string section = null, span = null;
+            var messages = Ui.Window(design, window =>
+            {
+                ratio = Ui.Get<double>(window, "maxRatio");
+                section = Ui.Get<Label>(window, "lblSectionName").Text;
+                span = Ui.Get<TextBox>(window, "textBox_Span1").Text;
+            });
+
+            Assert.Equal("W18X35", section);
+            Assert.InRange(ratio, 0.01, 1.0);
+            // The default 20 ft span is over the trial limit: it is refused and capped at 15 ft.
+            Assert.Contains(messages, m => m.Contains("Span length cannot be greater than 15.0 ft in the trial version"));
+            Assert.Equal("15.00", span);
+        }
+
+        [Fact]
+        public void ClosingHandsTheDesignBackToItsFile()
+        {
+            string path = Path.GetTempFileName();
+            File.Delete(path);
+            CalculationResult design = Program.Read(path);
+            Ui.Window(design, window =>
+            {
+                TextBox fy = Ui.Get<TextBox>(window, "textBox_Fy");
+                Ui.Type(window, fy, "55");
+            });
+            Program.Write(path, design);
+
+            CalculationResult stored = Program.Read(path);
+            File.Delete(path);
+            Assert.Equal(55, stored.fy);
+            Assert.Equal("n", stored.first);
+            Assert.Equal("y", stored.demo);
+        }
+    }
+}
