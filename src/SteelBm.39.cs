@@ -379,6 +379,7 @@ namespace SteelBm
                 r0 = f.r0;
                 t = f.t;
                 lblSectionName.Text = beam;
+                ConvertPropertiesToUS();
             }
             // Type and the depth limits are copied back even when the dialog is cancelled. This
             // way the search range chosen in the dialog persists.
