@@ -76,7 +76,7 @@ namespace SteelBm.Tests
                 {
                     foreach (Form form in Application.OpenForms)
                     {
-                        if (form != dialog) { timer.Stop(); told = true; form.Close(); break; }
+                        if (form.GetType().FullName.Contains("MessageBox")) { timer.Stop(); told = true; form.Close(); break; }
                     }
                 };
                 timer.Start();

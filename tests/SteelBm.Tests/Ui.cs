@@ -30,6 +30,8 @@ namespace SteelBm.Tests
                 }));
             };
             dialog.VisibleChanged += up;
+            // Messages left over from windows closed before would otherwise end the dialog at once.
+            Application.DoEvents();
             DialogResult result = dialog.ShowDialog();
             if (failure != null) throw new Exception("while the dialog was up", failure);
             return result;
