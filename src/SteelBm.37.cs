@@ -790,6 +790,11 @@ namespace SteelBm
             // This runs after loadEvent returns to "n", so this refresh behaves as a normal,
             // non-load refresh.
             Refreshing();
+            // The redo file takes the design as opened (the constructor wrote the blank one), so
+            // the first undo returns to it.
+            filename = fileredo;
+            SaveFile();
+            filename = null;
 
             // Preview: the first item of each preview's toolbar, Print, is taken off. The toolbar
             // is a ToolStrip on .NET and a ToolBar under Mono.

@@ -1691,7 +1691,6 @@ namespace SteelBm
 			this.linkLabel6.TabIndex = 18;
 			this.linkLabel6.TabStop = true;
 			this.linkLabel6.Text = "ANALYSIS";
-			this.linkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel6_LinkClicked);
 			// 
 			// linkLabel5
 			// 
@@ -1702,7 +1701,6 @@ namespace SteelBm
 			this.linkLabel5.TabIndex = 17;
 			this.linkLabel5.TabStop = true;
 			this.linkLabel5.Text = "SERVER";
-			this.linkLabel5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel5_LinkClicked);
 			// 
 			// linkLabel4
 			// 
@@ -1713,7 +1711,6 @@ namespace SteelBm
 			this.linkLabel4.TabIndex = 16;
 			this.linkLabel4.TabStop = true;
 			this.linkLabel4.Text = "STEEL-DB";
-			this.linkLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel4_LinkClicked);
 			// 
 			// linkLabel3
 			// 
@@ -1724,7 +1721,6 @@ namespace SteelBm
 			this.linkLabel3.TabIndex = 15;
 			this.linkLabel3.TabStop = true;
 			this.linkLabel3.Text = "ASD ENGINE";
-			this.linkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
 			// 
 			// linkLabel2
 			// 
@@ -1735,7 +1731,6 @@ namespace SteelBm
 			this.linkLabel2.TabIndex = 14;
 			this.linkLabel2.TabStop = true;
 			this.linkLabel2.Text = "CORE MODEL";
-			this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
 			// 
 			// linkLabel1
 			// 
@@ -1746,7 +1741,6 @@ namespace SteelBm
 			this.linkLabel1.TabIndex = 13;
 			this.linkLabel1.TabStop = true;
 			this.linkLabel1.Text = "STEEL-BM";
-			this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
 			// 
 			// label245
 			// 

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
-using Timer = System.Windows.Forms.Timer;
 
 namespace SteelBm.Tests
 {
@@ -13,31 +11,7 @@ namespace SteelBm.Tests
         [Fact]
         public void DetailedReportPrintsTheSteelFlexurePageForNonCompositeAndCompositeBeams()
         {
-            var window = new SteelBm { calcResult = Program.Read(null) };
-            // The trial's span limit shows a message box at the first calculation: it is closed
-            // as soon as it is up.
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form != window) { form.Close(); break; }
-                }
-            };
-            timer.Start();
-            // A fault in Load after its calculation belongs to the start, not to the report.
-            ThreadExceptionEventHandler keepOpen = (s, e) => { };
-            Application.ThreadException += keepOpen;
-            try
-            {
-                window.Show();
-            }
-            finally
-            {
-                Application.ThreadException -= keepOpen;
-                timer.Dispose();
-            }
-            try
+            Ui.Window(Program.Read(null), window =>
             {
                 // Unbraced, so that page 2 goes through the whole lateral-torsional buckling block.
                 typeof(SteelBm).GetField("bracingStatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(window, "Unbraced");
@@ -46,7 +20,7 @@ namespace SteelBm.Tests
                     // Ticking the box recalculates, as on the input tab.
                     Ui.Get<CheckBox>(window, "checkBox_CompositeBeam").Checked = composite;
 
-                    List<Bitmap> sheets = Print(window, out List<int> pages);
+                    List<Bitmap> sheets = Print(window, "printDocument1", out List<int> pages);
                     // The page counter each page starts from: a non-composite beam skips the
                     // composite diagrams (4); page 2 is followed by page 3 either way.
                     Assert.Equal(composite ? new[] { 1, 2, 3, 4, 5 } : new[] { 1, 2, 3, 5 }, pages);
@@ -54,19 +28,15 @@ namespace SteelBm.Tests
                     Assert.True(Inked(sheets[1], 230, 1000) > 2000);
                     sheets.ForEach(sheet => sheet.Dispose());
                 }
-            }
-            finally
-            {
-                window.Close();
-            }
+            });
         }
 
         /// <summary>
-        /// Raises printDocument1's events as a print controller does, one letter sheet per page.
+        /// Raises a print document's events as a print controller does, one letter sheet per page.
         /// </summary>
-        static List<Bitmap> Print(SteelBm window, out List<int> pages)
+        internal static List<Bitmap> Print(SteelBm window, string name, out List<int> pages)
         {
-            var document = Ui.Get<PrintDocument>(window, "printDocument1");
+            var document = Ui.Get<PrintDocument>(window, name);
             var sheets = new List<Bitmap>();
             pages = new List<int>();
             Ui.Call(document, "OnBeginPrint", new PrintEventArgs());
@@ -86,7 +56,7 @@ namespace SteelBm.Tests
             return sheets;
         }
 
-        static int Inked(Bitmap sheet, int top, int bottom)
+        internal static int Inked(Bitmap sheet, int top, int bottom)
         {
             int count = 0;
             for (int y = top; y < bottom; y++)
