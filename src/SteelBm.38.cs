@@ -156,7 +156,11 @@ namespace SteelBm
                 // SaveInitial, on top of applying them to this beam.
                 if (_criteriaDlg.saveDefault == "y")
                 {
-                    this.SaveInitial();
+                    // The defaults are kept in US units: ReadInitial seeds a new design before it
+                    // is converted to the user's units.
+                    if (units == "si") { ConvertSItoUS(); this.SaveInitial(); ConvertUStoSI(); }
+                    else if (units == "me") { ConvertMEtoUS(); this.SaveInitial(); ConvertUStoME(); }
+                    else { this.SaveInitial(); }
                 }
                 //Reset Combinations
                 combDlg.CombinationsCode = combinationsCode;

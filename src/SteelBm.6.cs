@@ -190,6 +190,10 @@ namespace SteelBm
             unshored_delta_CL *= 2.54;
             unshored_delta_CD_CL *= 2.54;
             unshored_delta_D_L *= 2.54;
+            cantilever_delta_CL *= 2.54;
+            cantilever_delta_CD_CL *= 2.54;
+            cantilever_delta_L *= 2.54;
+            cantilever_delta_D_L *= 2.54;
             
             // Camber units
             camberSpan *= 0.3048; // USM!BO6
@@ -349,6 +353,10 @@ namespace SteelBm
             unshored_delta_CL = unshored_delta_CL * 2.54;
             unshored_delta_CD_CL = unshored_delta_CD_CL * 2.54;
             unshored_delta_D_L = unshored_delta_D_L * 2.54;
+            cantilever_delta_CL = cantilever_delta_CL * 2.54;
+            cantilever_delta_CD_CL = cantilever_delta_CD_CL * 2.54;
+            cantilever_delta_L = cantilever_delta_L * 2.54;
+            cantilever_delta_D_L = cantilever_delta_D_L * 2.54;
 
             // camber
             camberSpan = camberSpan * 0.3048;
@@ -511,6 +519,10 @@ namespace SteelBm
             unshored_delta_CL /= 2.54;
             unshored_delta_CD_CL /= 2.54;
             unshored_delta_D_L /= 2.54;
+            cantilever_delta_CL /= 2.54;
+            cantilever_delta_CD_CL /= 2.54;
+            cantilever_delta_L /= 2.54;
+            cantilever_delta_D_L /= 2.54;
             
             // Camber units
             camberSpan /= 0.3048; // USM!BO6
@@ -729,6 +741,10 @@ namespace SteelBm
             unshored_delta_CL = unshored_delta_CL / 2.54;
             unshored_delta_CD_CL = unshored_delta_CD_CL / 2.54;
             unshored_delta_D_L = unshored_delta_D_L / 2.54;
+            cantilever_delta_CL = cantilever_delta_CL / 2.54;
+            cantilever_delta_CD_CL = cantilever_delta_CD_CL / 2.54;
+            cantilever_delta_L = cantilever_delta_L / 2.54;
+            cantilever_delta_D_L = cantilever_delta_D_L / 2.54;
             camberSpan = camberSpan / 0.3048;
             // 74.4 kg/m returns to about 50 lb/ft.
             weightLess = weightLess / 1.488163944;
