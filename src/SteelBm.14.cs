@@ -446,7 +446,7 @@ namespace SteelBm
                             (tribWidth_Precomb_Const[i, k] * uniform_Precomb_Const[i, k] / psfDivider),
                             (tribWidth_Precomb_Const[i, k] * uniform_Precomb_Const[i, k] / psfDivider),
                             startEnd_Precomb_Const[i, 2, k],
-                            (spanLength[k] - (startEnd_Precomb[i, 2, k])));
+                            (spanLength[k] - (startEnd_Precomb_Const[i, 2, k])));
 
                         V[loc, 10, k] -= calc.V;
                         M[loc, 10, k] -= calc.M;
@@ -679,7 +679,7 @@ namespace SteelBm
                         double slope = ((variable_Precomb_Const[i, 2, k] / psfDivider) - (variable_Precomb_Const[i, 1, k] / psfDivider))
                             / Math.Max(0.1, (startEndVariable_Precomb_Const[i, 2, k] - startEndVariable_Precomb_Const[i, 1, k]));
                         // The line is extended back to x = 0, where both mirrored trapezoids end.
-                        double newVariable = (variable_Precomb_Const[i, 1, k] / psfDivider) - (slope * (startEndVariable[i, 1, k]));
+                        double newVariable = (variable_Precomb_Const[i, 1, k] / psfDivider) - (slope * (startEndVariable_Precomb_Const[i, 1, k]));
 
                         calc.Cantilever
                             (spanLength[k] - X,

@@ -63,12 +63,11 @@ namespace SteelBm
                         }
                     }
 
-                    // The last support looks at span numberOfSupports - 1, using the half selected
-                    // by xPoint of span 1.
+                    // The last support looks at the right half of span numberOfSupports - 1.
                     M_Support[numberOfSupports, j] = 0;
                     for (i = 0; i < list.Count; i++)
                     {
-                        if ((xPoint[i, 1] > spanLength[1] / 2) && (M_Support[numberOfSupports, j] > Math.Min(0, M[i, j, (numberOfSupports - 1)])))
+                        if ((xPoint[i, numberOfSupports - 1] > spanLength[numberOfSupports - 1] / 2) && (M_Support[numberOfSupports, j] > Math.Min(0, M[i, j, (numberOfSupports - 1)])))
                         {
                             M_Support[numberOfSupports, j] = Math.Min(0, M[i, j, (numberOfSupports - 1)]);
                         }

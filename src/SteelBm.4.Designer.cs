@@ -917,6 +917,8 @@ this.textBox_DeflectionFactor.Size = new System.Drawing.Size(48, 20);
 this.textBox_DeflectionFactor.TabIndex = 147;
 this.textBox_DeflectionFactor.Text = "0.70";
 this.textBox_DeflectionFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+this.textBox_DeflectionFactor.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_DeflectionFactor_KeyPress);
+this.textBox_DeflectionFactor.Leave += new System.EventHandler(this.textBox_DeflectionFactor_Leave);
 // 
 // label_DeflectionFactor
 // 

@@ -332,6 +332,11 @@ namespace SteelBm
             // Default is Span 1 for loads, ALL for diagrams
             segmentInLoads = "Span 1";
             segmentInDiagrams = "ALL";
+            // The index is set here too, since the loads picker below redraws before the
+            // diagrams picker moves, and the old segment may be gone. The load boxes are shown
+            // for Span 1 first, since the loads picker reads them into segmentInLoads.
+            segmentInDiagramsIndex = 0;
+            UpdateInput();
             comboBox_SegmentInLoads.SelectedItem = segmentInLoads;
             comboBox_SegmentInGraph.SelectedItem = segmentInDiagrams;
             // loadEvent == "n" means the form is not being populated in bulk. During loading the

@@ -592,8 +592,7 @@ namespace SteelBm
             }
         }
         /// <summary>
-        /// The w6 Const checkbox event is handled here, but the body reads and writes the w5 Const
-        /// controls.
+        /// Same full-length rule, applied to construction load w6.
         /// </summary>
         private void checkBox_w6Full_Const_CheckedChanged(object sender, EventArgs e)
         {
@@ -626,17 +625,17 @@ namespace SteelBm
             {
                 k = spanLength[7];
             }
-            if (checkBox_w5Full_Const.Checked)
+            if (checkBox_w6Full_Const.Checked)
             {
-                textBox_w5Start_Const.Text = "0.00";
-                textBox_w5End_Const.Text = k.ToString();
-                textBox_w5Start_Const.Enabled = false;
-                textBox_w5End_Const.Enabled = false;
+                textBox_w6Start_Const.Text = "0.00";
+                textBox_w6End_Const.Text = k.ToString();
+                textBox_w6Start_Const.Enabled = false;
+                textBox_w6End_Const.Enabled = false;
             }
             else
             {
-                textBox_w5Start_Const.Enabled = true;
-                textBox_w5End_Const.Enabled = true;
+                textBox_w6Start_Const.Enabled = true;
+                textBox_w6End_Const.Enabled = true;
             }
 
             if (loadEvent == "n")

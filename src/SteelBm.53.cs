@@ -24,7 +24,7 @@ namespace SteelBm
       this.textBox_w2End.TextAlign = HorizontalAlignment.Center;
       this.textBox_w2End.Enter += new EventHandler(this.textBox_Enter);
       this.textBox_w2End.KeyPress += new KeyPressEventHandler(this.textBox_w2End_KeyPress);
-      this.textBox_w2End.Leave += new EventHandler(this.textBox_Leave);
+      this.textBox_w2End.Leave += new EventHandler(this.textBox_w2End_Leave);
       this.textBox_w2Dead.Location = new Point(230, 67);
       this.textBox_w2Dead.Margin = new Padding(1);
       this.textBox_w2Dead.MaxLength = 4;

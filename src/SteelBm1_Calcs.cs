@@ -857,6 +857,10 @@ namespace SteelBm
 				spanLength[6] = 0;
 				comboBox_Support1.Enabled = true;
 
+                // Move the pickers off the segment before its entry is removed, which would leave
+                // them with no selection.
+                if (segmentInDiagrams == "L Cant") comboBox_SegmentInGraph.SelectedItem = "ALL";
+                if (segmentInLoads == "L Cant") comboBox_SegmentInLoads.SelectedItem = "Span 1";
                 CleanUpSpanLoads(6);
 
                 if (comboBox_SegmentInLoads.Items.Contains("L Cant"))
@@ -884,6 +888,9 @@ namespace SteelBm
 				// option.
 				comboBox_Support2.Enabled = comboBox_Support3.Enabled = comboBox_Support4.Enabled = comboBox_Support5.Enabled = comboBox_Support6.Enabled = false;
 				comboBox_Support5.SelectedIndex = comboBox_Support6.SelectedIndex = comboBox_Support4.SelectedIndex = comboBox_Support3.SelectedIndex = comboBox_Support2.SelectedIndex = 0;
+				// Setting the index from code raises no SelectionChangeCommitted, so the end fixity
+				// is reset here as the left cantilever's picker resets leftSupport.
+				rightSupport = "Pinned";
 
                 // The right cantilever also starts at a minimum of 1.0.
                 spanLength[7] = Math.Max(1.0, spanLength[7]);
@@ -908,6 +915,10 @@ namespace SteelBm
 				textBox_Span7.Text = "0.00";
 				spanLength[7] = 0;
 
+                // Move the pickers off the segment before its entry is removed, which would leave
+                // them with no selection.
+                if (segmentInDiagrams == "R Cant") comboBox_SegmentInGraph.SelectedItem = "ALL";
+                if (segmentInLoads == "R Cant") comboBox_SegmentInLoads.SelectedItem = "Span 1";
                 CleanUpSpanLoads(7);
 
                 if (comboBox_SegmentInLoads.Items.Contains("R Cant"))
