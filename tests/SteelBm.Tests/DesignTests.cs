@@ -49,37 +49,35 @@ namespace SteelBm.Tests
             design.startEnd[1, 2, 1] = 12;
             design.uniform[1, 1, 1] = 100;
             design.uniform[1, 2, 1] = 700;
-            SteelBm window = new SteelBm { calcResult = design };
-            window.Show();
-            // Lets the window finish its start: under Mono the first dialog would otherwise close at once.
-            Application.DoEvents();
-            string[] listed = null;
-            Design shown = null;
-            Design(window, dialog =>
+            Ui.Window(design, window =>
             {
-                shown = dialog;
-                Ui.Get<TextBox>(dialog, "textBox_DepthMin").Text = "12.1";
-                Ui.Get<TextBox>(dialog, "textBox_DepthMax").Text = "24";
-                Ui.Get<Button>(dialog, "button_Search").PerformClick();
-                listed = Ui.Get<ListView>(dialog, "listView_Sections").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[3].Text).ToArray();
-                Ui.Get<Button>(dialog, "button_OK").PerformClick();
-            });
+                string[] listed = null;
+                Design shown = null;
+                Design(window, dialog =>
+                {
+                    shown = dialog;
+                    Ui.Get<TextBox>(dialog, "textBox_DepthMin").Text = "12.1";
+                    Ui.Get<TextBox>(dialog, "textBox_DepthMax").Text = "24";
+                    Ui.Get<Button>(dialog, "button_Search").PerformClick();
+                    listed = Ui.Get<ListView>(dialog, "listView_Sections").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[3].Text).ToArray();
+                    Ui.Get<Button>(dialog, "button_OK").PerformClick();
+                });
 
-            // OK hands back the lightest listed, lighter than W18X35 and passing the main window's check.
-            window.QuickRun();
-            Assert.Equal(listed[0], Ui.Get<string>(window, "beam") + " " + Ui.Get<double>(window, "maxRatio").ToString("0.00"));
-            Assert.True(Ui.Get<double>(window, "weight") < 35 && Ui.Get<double>(window, "maxRatio") <= 1);
-            // Its US copy too, which a change of units converts back from.
-            Assert.Equal(Ui.Get<double>(window, "Ix"), Ui.Get<double>(window, "Ix_us"));
-            // The range searched persists, capped at 14 in in the trial version.
-            Assert.Equal(12.1, Ui.Get<double>(window, "depthMin_us"), 6);
-            Assert.Equal(14, Ui.Get<double>(window, "depthMax_us"));
-            // Listed: just the W sections 12.1 to 14 in deep that pass the main window's check (W12X19 fails), with its ratio.
-            var checkedSections = DatabaseProvider.Family("W").Where(s => s["Depth"] >= 12.1 && s["Depth"] <= 14).OrderBy(s => s["Weight"])
-                .Select(s => new { Name = s.USName, Ratio = Ratio(window, shown, s) }).ToList();
-            Assert.Contains(checkedSections, s => s.Name == "W12X19" && s.Ratio > 1);
-            Assert.Equal(checkedSections.Where(s => s.Ratio <= 1).Select(s => s.Name + " " + s.Ratio.ToString("0.00")), listed);
-            window.Close();
+                // OK hands back the lightest listed, lighter than W18X35 and passing the main window's check.
+                window.QuickRun();
+                Assert.Equal(listed[0], Ui.Get<string>(window, "beam") + " " + Ui.Get<double>(window, "maxRatio").ToString("0.00"));
+                Assert.True(Ui.Get<double>(window, "weight") < 35 && Ui.Get<double>(window, "maxRatio") <= 1);
+                // Its US copy too, which a change of units converts back from.
+                Assert.Equal(Ui.Get<double>(window, "Ix"), Ui.Get<double>(window, "Ix_us"));
+                // The range searched persists, capped at 14 in in the trial version.
+                Assert.Equal(12.1, Ui.Get<double>(window, "depthMin_us"), 6);
+                Assert.Equal(14, Ui.Get<double>(window, "depthMax_us"));
+                // Listed: just the W sections 12.1 to 14 in deep that pass the main window's check (W12X19 fails), with its ratio.
+                var checkedSections = DatabaseProvider.Family("W").Where(s => s["Depth"] >= 12.1 && s["Depth"] <= 14).OrderBy(s => s["Weight"])
+                    .Select(s => new { Name = s.USName, Ratio = Ratio(window, shown, s) }).ToList();
+                Assert.Contains(checkedSections, s => s.Name == "W12X19" && s.Ratio > 1);
+                Assert.Equal(checkedSections.Where(s => s.Ratio <= 1).Select(s => s.Name + " " + s.Ratio.ToString("0.00")), listed);
+            });
         }
     }
 }
