@@ -54,6 +54,7 @@ namespace SteelBm
             }
             design.demo = "y";
             design.key = null;
+            design.version = typeof(Program).Assembly.GetName().Version.ToString();
             return design;
         }
 

@@ -137,12 +137,11 @@ namespace SteelBm
 
                                 Ru[k, z] = combDlg.ServiceFactors[(z - 1), 0] * R[k, 1] + combDlg.ServiceFactors[(z - 1), 1] * R[k, 2] + combDlg.ServiceFactors[(z - 1), 2] * R[k, 3] + combDlg.ServiceFactors[(z - 1), 3] * R[k, 4] + combDlg.ServiceFactors[(z - 1), 4] * R[k, 5] + combDlg.ServiceFactors[(z - 1), 5] * R[k, 6];
 
-                                // In the service branch, combination 14 uses factor row 0, not row
-                                // 1.
-                                _Vu[i, 14, k] = combDlg.ServiceFactors[0, 0] * V[i, 7, k] + combDlg.ServiceFactors[0, 1] * V[i, 8, k];
-                                _Mu[i, 14, k] = combDlg.ServiceFactors[0, 0] * M[i, 7, k] + combDlg.ServiceFactors[0, 1] * M[i, 8, k];
-                                _Mu_Support[k, 14] = combDlg.ServiceFactors[0, 0] * M_Support[k, 7] + combDlg.ServiceFactors[0, 1] * M_Support[k, 8];
-                                Ru[k, 14] = combDlg.ServiceFactors[0, 0] * R[k, 7] + combDlg.ServiceFactors[0, 1] * R[k, 8];
+                                // In the service branch too, combination 14 uses factor row 1.
+                                _Vu[i, 14, k] = combDlg.ServiceFactors[1, 0] * V[i, 7, k] + combDlg.ServiceFactors[1, 1] * V[i, 8, k];
+                                _Mu[i, 14, k] = combDlg.ServiceFactors[1, 0] * M[i, 7, k] + combDlg.ServiceFactors[1, 1] * M[i, 8, k];
+                                _Mu_Support[k, 14] = combDlg.ServiceFactors[1, 0] * M_Support[k, 7] + combDlg.ServiceFactors[1, 1] * M_Support[k, 8];
+                                Ru[k, 14] = combDlg.ServiceFactors[1, 0] * R[k, 7] + combDlg.ServiceFactors[1, 1] * R[k, 8];
                             }
                         }
                         else

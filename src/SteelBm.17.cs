@@ -615,7 +615,7 @@ namespace SteelBm
                         _momCalc[i, k] = combDlg.FactoredFactors[i - 1, 0] * momCalc[1, k] + combDlg.FactoredFactors[i - 1, 1] * momCalc[2, k] + combDlg.FactoredFactors[i - 1, 2] * momCalc[3, k] + combDlg.FactoredFactors[i - 1, 3] * momCalc[4, k] + combDlg.FactoredFactors[i - 1, 4] * momCalc[5, k] + combDlg.FactoredFactors[i - 1, 5] * momCalc[6, k];
 
                         // Combination 14 is the construction check. It combines rows 7 and 8 using
-                        // fixed factor row 1 of FactoredFactors, or row 0 of ServiceFactors. It is
+                        // fixed factor row 1 of FactoredFactors, or of ServiceFactors. It is
                         // recomputed on every pass of the loop but gives the same result each
                         // time.
                         _momCalc[14, k] = combDlg.FactoredFactors[1, 0] * momCalc[7, k] + combDlg.FactoredFactors[1, 1] * momCalc[8, k];
@@ -624,7 +624,7 @@ namespace SteelBm
                     {
                         _momCalc[i, k] = combDlg.ServiceFactors[i - 1, 0] * momCalc[1, k] + combDlg.ServiceFactors[i - 1, 1] * momCalc[2, k] + combDlg.ServiceFactors[i - 1, 2] * momCalc[3, k] + combDlg.ServiceFactors[i - 1, 3] * momCalc[4, k] + combDlg.ServiceFactors[i - 1, 4] * momCalc[5, k] + combDlg.ServiceFactors[i - 1, 5] * momCalc[6, k];
 
-                        _momCalc[14, k] = combDlg.ServiceFactors[0, 0] * momCalc[7, k] + combDlg.ServiceFactors[0, 1] * momCalc[8, k];
+                        _momCalc[14, k] = combDlg.ServiceFactors[1, 0] * momCalc[7, k] + combDlg.ServiceFactors[1, 1] * momCalc[8, k];
                     }
                 }
                 else

@@ -163,28 +163,28 @@ namespace SteelBm
                     end5 = startEnd_Const[5, 2, spanTest];
                     start6 = startEnd_Const[6, 1, spanTest];
                     end6 = startEnd_Const[6, 2, spanTest];
-                    // Construction loads use a fixed combination row: row 0 for service and row 1
-                    // for factored, not the selected index. Only columns 0 and 1 are applied, and
+                    // Construction loads use a fixed combination row, row 1 of the service or the
+                    // factored table, not the selected index. Only columns 0 and 1 are applied, and
                     // they multiply load cases 7 and 8 of uniform_Const.
                     if (asd == "y")
                     {
-                        load1 = tribWidth_Const[1, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[1, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[1, 8, spanTest]) / psfDivider;
+                        load1 = tribWidth_Const[1, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[1, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[1, 8, spanTest]) / psfDivider;
 
-                        load2 = tribWidth_Const[2, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[2, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[2, 8, spanTest]) / psfDivider;
+                        load2 = tribWidth_Const[2, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[2, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[2, 8, spanTest]) / psfDivider;
 
-                        load3 = tribWidth_Const[3, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[3, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[3, 8, spanTest]) / psfDivider;
+                        load3 = tribWidth_Const[3, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[3, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[3, 8, spanTest]) / psfDivider;
 
-                        load4 = tribWidth_Const[4, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[4, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[4, 8, spanTest]) / psfDivider;
+                        load4 = tribWidth_Const[4, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[4, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[4, 8, spanTest]) / psfDivider;
 
-                        load5 = tribWidth_Const[5, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[5, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[5, 8, spanTest]) / psfDivider;
+                        load5 = tribWidth_Const[5, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[5, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[5, 8, spanTest]) / psfDivider;
 
-                        load6 = tribWidth_Const[6, spanTest] * (combo.ServiceFactors[0, 0] * uniform_Const[6, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * uniform_Const[6, 8, spanTest]) / psfDivider;
+                        load6 = tribWidth_Const[6, spanTest] * (combo.ServiceFactors[1, 0] * uniform_Const[6, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * uniform_Const[6, 8, spanTest]) / psfDivider;
                     }
                     else
                     {
@@ -410,7 +410,7 @@ namespace SteelBm
                 else
                 {
                     // Construction varying loads also replace the positions, and they use cases 7
-                    // and 8 with combination row 0 for service or row 1 for factored.
+                    // and 8 with combination row 1 of the service or the factored table.
                     start1 = startEndVariable_Const[1, 1, spanTest];
                     end1 = startEndVariable_Const[1, 2, spanTest];
                     start2 = startEndVariable_Const[2, 1, spanTest];
@@ -422,23 +422,23 @@ namespace SteelBm
                     {
                         // The start and end values share one tributary width per slot, so the
                         // slope comes only from the differing load magnitudes.
-                        varStart1 = tribWidthVariable_Const[1, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[1, 1, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[1, 1, 8, spanTest]) / psfDivider;
+                        varStart1 = tribWidthVariable_Const[1, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[1, 1, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[1, 1, 8, spanTest]) / psfDivider;
 
-                        varStart2 = tribWidthVariable_Const[2, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[2, 1, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[2, 1, 8, spanTest]) / psfDivider;
+                        varStart2 = tribWidthVariable_Const[2, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[2, 1, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[2, 1, 8, spanTest]) / psfDivider;
 
-                        varStart3 = tribWidthVariable_Const[3, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[3, 1, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[3, 1, 8, spanTest]) / psfDivider;
+                        varStart3 = tribWidthVariable_Const[3, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[3, 1, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[3, 1, 8, spanTest]) / psfDivider;
 
-                        varEnd1 = tribWidthVariable_Const[1, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[1, 2, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[1, 2, 8, spanTest]) / psfDivider;
+                        varEnd1 = tribWidthVariable_Const[1, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[1, 2, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[1, 2, 8, spanTest]) / psfDivider;
 
-                        varEnd2 = tribWidthVariable_Const[2, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[2, 2, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[2, 2, 8, spanTest]) / psfDivider;
+                        varEnd2 = tribWidthVariable_Const[2, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[2, 2, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[2, 2, 8, spanTest]) / psfDivider;
 
-                        varEnd3 = tribWidthVariable_Const[3, spanTest] * (combo.ServiceFactors[0, 0] * variable_Const[3, 2, 7, spanTest] +
-                            combo.ServiceFactors[0, 1] * variable_Const[3, 2, 8, spanTest]) / psfDivider;
+                        varEnd3 = tribWidthVariable_Const[3, spanTest] * (combo.ServiceFactors[1, 0] * variable_Const[3, 2, 7, spanTest] +
+                            combo.ServiceFactors[1, 1] * variable_Const[3, 2, 8, spanTest]) / psfDivider;
                     }
                     else
                     {

@@ -102,23 +102,23 @@ namespace SteelBm
                     distSix = dist_Const[6, spanTest];
 
                     // Construction-stage loads use only load cases 7 and 8 of concentrated_Const,
-                    // weighted by the first two factors of one fixed row. The service path uses
-                    // row 0 and the factored path uses row 1, whatever combInDiagramsIndex is. For
-                    // example, factors 1.0 and 1.0 on loads 3 and 2 give 5.0.
+                    // weighted by the first two factors of one fixed row. Both paths use row 1,
+                    // whatever combInDiagramsIndex is. For example, factors 1.0 and 1.0 on loads 3
+                    // and 2 give 5.0.
                     if (asd == "y")
                     {
                         // First of six loads for this load combination and span
-                        stackOne = combo.ServiceFactors[0, 0] * concentrated_Const[1, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[1, 8, spanTest];
+                        stackOne = combo.ServiceFactors[1, 0] * concentrated_Const[1, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[1, 8, spanTest];
                         // Second of six loads for this load combination and span
-                        stackTwo = combo.ServiceFactors[0, 0] * concentrated_Const[2, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[2, 8, spanTest];
+                        stackTwo = combo.ServiceFactors[1, 0] * concentrated_Const[2, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[2, 8, spanTest];
                         // Third of six loads for this load combination and span
-                        stackThree = combo.ServiceFactors[0, 0] * concentrated_Const[3, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[3, 8, spanTest];
+                        stackThree = combo.ServiceFactors[1, 0] * concentrated_Const[3, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[3, 8, spanTest];
                         // Fourth of six loads for this load combination and span
-                        stackFour = combo.ServiceFactors[0, 0] * concentrated_Const[4, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[4, 8, spanTest];
+                        stackFour = combo.ServiceFactors[1, 0] * concentrated_Const[4, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[4, 8, spanTest];
                         // Fifth of six loads for this load combination and span
-                        stackFive = combo.ServiceFactors[0, 0] * concentrated_Const[5, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[5, 8, spanTest];
+                        stackFive = combo.ServiceFactors[1, 0] * concentrated_Const[5, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[5, 8, spanTest];
                         // Sixth of six loads for this load combination and span
-                        stackSix = combo.ServiceFactors[0, 0] * concentrated_Const[6, 7, spanTest] + combo.ServiceFactors[0, 1] * concentrated_Const[6, 8, spanTest];
+                        stackSix = combo.ServiceFactors[1, 0] * concentrated_Const[6, 7, spanTest] + combo.ServiceFactors[1, 1] * concentrated_Const[6, 8, spanTest];
                     }
                     else
                     {

@@ -71,16 +71,16 @@ namespace SteelBm
                     r = distMoment_Const[5, spanTest];
                     u = distMoment_Const[6, spanTest];
 
-                    // Only load cases 7 and 8 of moment_Const contribute here. Service uses factor
-                    // row 0, while the factored branch below uses row 1.
+                    // Only load cases 7 and 8 of moment_Const contribute here, with factor row 1,
+                    // as in the factored branch below.
                     if (asd == "y")
                     {
-                        M1 = combo.ServiceFactors[0, 0] * moment_Const[1, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[1, 8, spanTest];
-                        M2 = combo.ServiceFactors[0, 0] * moment_Const[2, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[2, 8, spanTest];
-                        M3 = combo.ServiceFactors[0, 0] * moment_Const[3, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[3, 8, spanTest];
-                        M4 = combo.ServiceFactors[0, 0] * moment_Const[4, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[4, 8, spanTest];
-                        M5 = combo.ServiceFactors[0, 0] * moment_Const[5, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[5, 8, spanTest];
-                        M6 = combo.ServiceFactors[0, 0] * moment_Const[6, 7, spanTest] + combo.ServiceFactors[0, 1] * moment_Const[6, 8, spanTest];
+                        M1 = combo.ServiceFactors[1, 0] * moment_Const[1, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[1, 8, spanTest];
+                        M2 = combo.ServiceFactors[1, 0] * moment_Const[2, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[2, 8, spanTest];
+                        M3 = combo.ServiceFactors[1, 0] * moment_Const[3, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[3, 8, spanTest];
+                        M4 = combo.ServiceFactors[1, 0] * moment_Const[4, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[4, 8, spanTest];
+                        M5 = combo.ServiceFactors[1, 0] * moment_Const[5, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[5, 8, spanTest];
+                        M6 = combo.ServiceFactors[1, 0] * moment_Const[6, 7, spanTest] + combo.ServiceFactors[1, 1] * moment_Const[6, 8, spanTest];
                     }
 
                     else

@@ -587,13 +587,13 @@ namespace SteelBm
                     }
                 }
                 // This runs only after an actual conversion, since same-unit choices return
-                // earlier. The outputs are recalculated and redrawn in order: input, output, the
-                // section name for the new system, and then both reports.
+                // earlier. The outputs are recalculated and redrawn in order: input, the section
+                // name for the new system, output, and then both reports.
                 ConvertPropertiesBack();
                 QuickRun();
                 UpdateInput();
-                UpdateOutput();
                 UpdateAISCName(f.selectedUnits);
+                UpdateOutput();
                 Condensed();
                 Detailed();
                 Render();
@@ -606,8 +606,8 @@ namespace SteelBm
             if (selectedUnits == "us") { sectionName = DatabaseProvider.GetUSName(beam); }
             else { sectionName = DatabaseProvider.GetMetricName(beam); }
             // The section is renamed to its US or metric database name. The new name is written to
-            // both labels and to beam, so later lookups use the name for the current units.
-            lblSectionName.Text = label94.Text = beam = sectionName;
+            // the label and to beam, so later lookups use the name for the current units.
+            lblSectionName.Text = beam = sectionName;
         }
         //------------------------------------------------------------
         private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)

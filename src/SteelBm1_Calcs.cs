@@ -587,6 +587,9 @@ namespace SteelBm
                 combinationsCode = combDlg.CombinationsCode;
 
                 f1 = combDlg.F1;
+                seismicProvisions = combDlg.SeismicProvisions;
+                Sds = combDlg.Sds;
+                omegaZero = combDlg.OmegaZero;
 
                 serviceFactors_UserDefined = combDlg.ServiceFactors_UserDefined;
                 factoredFactors_UserDefined = combDlg.FactoredFactors_UserDefined;

@@ -117,5 +117,18 @@ namespace SteelBm.Tests
                 Assert.Equal(0.5, Ui.Get<double>(w, "deflectionFactor"));
             });
         }
+
+        [Fact]
+        public void AsdConstructionCheckTakesConstructionDeadAndLive()
+        {
+            Window(w =>
+            {
+                Ui.Get<RadioButton>(w, "radioButton_ASD").Checked = true;
+                double dead = Ui.Get<double>(w, "Mmax_Const");
+                Type(w, "textBox_w6Live_Const", "1000");
+                Tick(w, "checkBox_w6Full_Const");
+                Near(dead + 28.125, Ui.Get<double>(w, "Mmax_Const"));  // CD + CL, wL^2/8 on 15 ft
+            });
+        }
     }
 }

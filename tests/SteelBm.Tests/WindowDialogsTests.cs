@@ -106,8 +106,13 @@ namespace SteelBm.Tests
                 open(d => Ui.Get<ComboBox>(d, "comboBox_F1").SelectedItem = "1.0");
                 Assert.Equal("1.2D+L+1.6Lr", combo[4]);
 
+                // Seismic provisions: 0.2Sds more D and the overstrength on E (Sds 0.75, Omega0 3).
+                open(d => Ui.Get<CheckBox>(d, "checkBox_Seismic").Checked = true);
+                Assert.Equal("1.35D+L+0.2S+3.0E", combo[10]);
+
                 open(d =>
                 {
+                    Assert.True(Ui.Get<CheckBox>(d, "checkBox_Seismic").Checked);
                     Ui.Get<ComboBox>(d, "comboBox_Code").SelectedItem = "User-defined";
                     DataGridView grid = Ui.Get<DataGridView>(d, "dataGridView_Factored");
                     grid.Rows[0].Cells[0].Value = grid.Rows[0].Cells[1].Value = 2.0;
@@ -174,6 +179,7 @@ namespace SteelBm.Tests
                     Units(window, step.Item1);
                     Assert.Equal(step.Item1, Ui.Get<string>(window, "units"));
                     Assert.Equal(step.Item2, Ui.Get<Label>(window, "lblSectionName").Text);
+                    Assert.Equal("Live", Ui.Get<Label>(window, "label94").Text);
                     Assert.Equal(step.Item3, Ui.Get<TextBox>(window, "textBox_Span1").Text);
                     Assert.Equal(step.Item4, Ui.Get<double>(window, "cantilever_delta_CL"), 6);
                     Assert.Equal(ratio, Ui.Get<double>(window, "maxRatio"), 2);
@@ -186,7 +192,6 @@ namespace SteelBm.Tests
         {
             CalculationResult design = Program.Read(null);
             design.companyName = "Acme Engineering";
-            design.version = "6.1";
             string shown = "";
             Ui.Window(design, window =>
                 Open<AboutBox.About>(Handler(window, "aboutToolStripMenuItem_Click"), d =>
@@ -194,7 +199,8 @@ namespace SteelBm.Tests
                     foreach (Control c in d.Controls) shown += c.Text + "\n";
                 }));
             Assert.Contains("Acme Engineering", shown);
-            Assert.Contains("Version 6.1", shown);
+            // The start hands in the program's own version.
+            Assert.Matches(@"Version \d+\.\d+", shown);
         }
     }
 }
