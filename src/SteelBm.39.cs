@@ -217,6 +217,7 @@ namespace SteelBm
             f.specifiedPercent = specifiedPercent;
             // Composite Beam Options
             f.SWCalc = SWCalc;
+            f.SWCalc_Const = SWCalc_Const;
             f.type = type;
             f.units = units;
             f.asd = asd;
@@ -336,6 +337,10 @@ namespace SteelBm
             f.k_delta_D_L_controls = k_delta_D_L_controls;
             f.steelCode = steelCode;
             f.combinationsCode = combinationsCode;
+            f.f1 = f1;
+            f.serviceFactors_UserDefined = serviceFactors_UserDefined.Clone() as double[,];
+            f.factoredFactors_UserDefined = factoredFactors_UserDefined.Clone() as double[,];
+            f.deflectionFactor = deflectionFactor;
             f.depthMin_us = depthMin_us;
             f.depthMax_us = depthMax_us;
             f.Demo = demo;
@@ -381,9 +386,8 @@ namespace SteelBm
                 lblSectionName.Text = beam;
                 ConvertPropertiesToUS();
             }
-            // Type and the depth limits are copied back even when the dialog is cancelled. This
-            // way the search range chosen in the dialog persists.
-            type = f.type;
+            // The depth limits are copied back even when the dialog is cancelled. This way the
+            // search range chosen in the dialog persists.
             depthMin_us = f.depthMin_us;
             depthMax_us = f.depthMax_us;
             Refreshing();

@@ -11,8 +11,7 @@ namespace SteelBm
     /// The design search: checks each section of the chosen family within the depth range with the
     /// main window's own calculation (Calcs) on the design it is handed, and lists those that pass,
     /// lightest first, with their governing ratio. After OK, type, beam and the section properties
-    /// hold the chosen section, in the units of the design; type and the depth range are kept even
-    /// on Cancel.
+    /// hold the chosen section, in the units of the design; the depth range is kept even on Cancel.
     /// </summary>
     public class Design : Form
     {
@@ -52,6 +51,7 @@ namespace SteelBm
         internal string specifyPartial;
         internal int specifiedPercent;
         internal string SWCalc;
+        internal string SWCalc_Const;
         internal string type;
         internal string units;
         internal string asd;
@@ -160,6 +160,10 @@ namespace SteelBm
         internal int minPartial;
         internal string steelCode;
         internal string combinationsCode;
+        internal string f1;
+        internal double[,] serviceFactors_UserDefined;
+        internal double[,] factoredFactors_UserDefined;
+        internal double deflectionFactor;
         internal double depthMin_us;
         internal double depthMax_us;
         internal string Demo;
@@ -252,14 +256,22 @@ namespace SteelBm
         /// <summary>
         /// Lists the sections of the family within the depth range (at most 14 in deep in the trial
         /// version) whose governing ratio from the main window's calculation is at most 1.0. The
-        /// family and range searched are the ones handed back, even on Cancel.
+        /// range searched is the one handed back, even on Cancel.
         /// </summary>
         private void Search()
         {
             double factor = units == "us" ? 1 : 2.54;
+            try
+            {
+                depthMin_us = double.Parse(textBox_DepthMin.Text, NumberStyles.Number, CultureInfo.CurrentCulture) / factor;
+                depthMax_us = double.Parse(textBox_DepthMax.Text, NumberStyles.Number, CultureInfo.CurrentCulture) / factor;
+            }
+            catch (FormatException)
+            {
+                CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                return;
+            }
             type = (string)comboBox_Family.SelectedItem;
-            depthMin_us = double.Parse(textBox_DepthMin.Text, NumberStyles.Number, CultureInfo.CurrentCulture) / factor;
-            depthMax_us = double.Parse(textBox_DepthMax.Text, NumberStyles.Number, CultureInfo.CurrentCulture) / factor;
             if (IsTrailOrDemo)
             { depthMax_us = Math.Min(depthMax_us, 14); }
             listView_Sections.Items.Clear();

@@ -10,13 +10,16 @@ namespace SteelBm.Tests
     public class DesignTests
     {
         // Runs act on the Design dialog once the main window's Design command has it up.
-        static void Design(SteelBm window, Action<Design> act)
+        static void Design(SteelBm window, Action<Design> act) => Open(window, "toolStripMenuItem4_Click", act);
+
+        // Runs act on the dialog of type T once the main window's handler has it up.
+        static void Open<T>(SteelBm window, string handler, Action<T> act) where T : Form
         {
             Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Design dialog = Application.OpenForms.OfType<Design>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (dialog == null) return;
                 timer.Stop();
                 try { act(dialog); }
@@ -24,7 +27,7 @@ namespace SteelBm.Tests
                 if (dialog.Visible) dialog.Close();
             };
             timer.Start();
-            Ui.Call(window, "toolStripMenuItem4_Click", null, EventArgs.Empty);
+            Ui.Call(window, handler, null, EventArgs.Empty);
             timer.Dispose();
             if (failure != null) throw new Exception("while the dialog was up", failure);
         }
@@ -78,6 +81,58 @@ namespace SteelBm.Tests
                 Assert.Contains(checkedSections, s => s.Name == "W12X19" && s.Ratio > 1);
                 Assert.Equal(checkedSections.Where(s => s.Ratio <= 1).Select(s => s.Name + " " + s.Ratio.ToString("0.00")), listed);
             });
+        }
+
+        [Fact]
+        public void CancelKeepsTheSectionAnEmptyDepthIsRefusedAndTheSearchUsesTheWindowsCombinations()
+        {
+            // The design of the test above.
+            CalculationResult design = Program.Read(null);
+            design.spanLength[1] = 12;
+            design.tribWidth[1, 1] = 10;
+            design.startEnd[1, 2, 1] = 12;
+            design.uniform[1, 1, 1] = 100;
+            design.uniform[1, 2, 1] = 700;
+            var messages = Ui.Window(design, window =>
+            {
+                // One user-defined strength combination, 2.0D+2.0L, set in the window's combinations dialog.
+                Open<Combinations.Combinations>(window, "buttonCombinations_Click", dialog =>
+                {
+                    Ui.Get<ComboBox>(dialog, "comboBox_Code").SelectedItem = "User-defined";
+                    DataGridView grid = Ui.Get<DataGridView>(dialog, "dataGridView_Factored");
+                    grid.Rows[0].Cells[0].Value = grid.Rows[0].Cells[1].Value = 2.0;
+                    Ui.Get<Button>(dialog, "button_OK").PerformClick();
+                });
+                window.QuickRun();
+                double before = Ui.Get<double>(window, "maxRatio");
+                // The family changed to HSS, then Cancel: the section and its results stay as they were.
+                Design(window, dialog =>
+                {
+                    Ui.Get<ComboBox>(dialog, "comboBox_Family").SelectedItem = "HSS";
+                    Ui.Get<Button>(dialog, "button_Cancel").PerformClick();
+                });
+                window.QuickRun();
+                Assert.Equal("W", Ui.Get<string>(window, "type"));
+                Assert.Equal(before, Ui.Get<double>(window, "maxRatio"));
+
+                // An empty depth box gives the message and keeps the dialog; the ratio listed is the
+                // window's own for the section once chosen.
+                string listed = null;
+                Design(window, dialog =>
+                {
+                    Ui.Get<TextBox>(dialog, "textBox_DepthMin").Text = "";
+                    Ui.Get<Button>(dialog, "button_Search").PerformClick();
+                    Assert.True(dialog.Visible);
+                    Ui.Get<TextBox>(dialog, "textBox_DepthMin").Text = "12.1";
+                    Ui.Get<Button>(dialog, "button_Search").PerformClick();
+                    ListViewItem first = Ui.Get<ListView>(dialog, "listView_Sections").Items[0];
+                    listed = first.Text + " " + first.SubItems[3].Text;
+                    Ui.Get<Button>(dialog, "button_OK").PerformClick();
+                });
+                window.QuickRun();
+                Assert.Equal(listed, Ui.Get<string>(window, "beam") + " " + Ui.Get<double>(window, "maxRatio").ToString("0.00"));
+            });
+            Assert.Contains(messages, m => m.EndsWith("Please enter a valid number"));
         }
     }
 }
