@@ -338,6 +338,9 @@ namespace SteelBm
             f.steelCode = steelCode;
             f.combinationsCode = combinationsCode;
             f.f1 = f1;
+            f.seismicProvisions = seismicProvisions;
+            f.Sds = Sds;
+            f.omegaZero = omegaZero;
             f.serviceFactors_UserDefined = serviceFactors_UserDefined.Clone() as double[,];
             f.factoredFactors_UserDefined = factoredFactors_UserDefined.Clone() as double[,];
             f.deflectionFactor = deflectionFactor;

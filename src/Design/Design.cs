@@ -161,6 +161,9 @@ namespace SteelBm
         internal string steelCode;
         internal string combinationsCode;
         internal string f1;
+        internal string seismicProvisions;
+        internal double Sds;
+        internal double omegaZero;
         internal double[,] serviceFactors_UserDefined;
         internal double[,] factoredFactors_UserDefined;
         internal double deflectionFactor;
