@@ -13,7 +13,8 @@ namespace SteelBm
     public partial class SteelBm : Form
     {
         /// <summary>
-        /// The graph is drawn again every time the tab paints.
+        /// The graph is drawn again every time the tab paints. Its panels paint over that drawing,
+        /// so each of them draws it again from panel_BeamElevation_Paint.
         /// </summary>
         private void tabGraph_Paint(object sender, PaintEventArgs e)
         {

@@ -596,7 +596,7 @@ namespace SteelBm
 
         private void panel_BeamElevation_Paint(object sender, PaintEventArgs e)
         {
-
+            this.Render();
         }
         #endregion
     }

@@ -763,6 +763,7 @@ namespace SteelBm
 			panel2.Name = "panel2";
 			panel2.Size = new System.Drawing.Size(284, 609);
 			panel2.TabIndex = 167;
+			panel2.Paint += new System.Windows.Forms.PaintEventHandler(panel4_Paint);
 			label121.ForeColor = System.Drawing.SystemColors.ControlText;
 			label121.Location = new System.Drawing.Point(675, 102);
 			label121.Name = "label121";

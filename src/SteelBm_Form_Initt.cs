@@ -156,6 +156,7 @@ namespace SteelBm
             this.panel_MomentDiagram.Name = "panel_MomentDiagram";
             this.panel_MomentDiagram.Size = new System.Drawing.Size(690, 180);
             this.panel_MomentDiagram.TabIndex = 2;
+            this.panel_MomentDiagram.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_BeamElevation_Paint);
             // 
             // panel_ShearDiagram
             // 
@@ -163,6 +164,7 @@ namespace SteelBm
             this.panel_ShearDiagram.Name = "panel_ShearDiagram";
             this.panel_ShearDiagram.Size = new System.Drawing.Size(690, 180);
             this.panel_ShearDiagram.TabIndex = 1;
+            this.panel_ShearDiagram.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_BeamElevation_Paint);
             // 
             // panel_BeamElevation
             // 

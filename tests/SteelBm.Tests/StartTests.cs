@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -27,6 +28,31 @@ namespace SteelBm.Tests
             // The default 20 ft span is over the trial limit: it is refused and capped at 15 ft.
             Assert.Contains(messages, m => m.Contains("Span length cannot be greater than 15.0 ft in the trial version"));
             Assert.Equal("15.00", span);
+        }
+
+        [Fact]
+        public void ResultsShowOnTheScreenAtStartAndOnTheGraphTab()
+        {
+            int slab = 0, elevation = 0;
+            Ui.Window(Program.Read(null), window =>
+            {
+                slab = Inked(Ui.Get<Panel>(window, "panel2"));
+                Ui.Get<TabControl>(window, "tabControl2").SelectedTab = Ui.Get<TabPage>(window, "tabGraph");
+                elevation = Inked(Ui.Get<Panel>(window, "panel_BeamElevation"));
+            });
+            Assert.True(slab > 0, "slab and deck column blank");
+            Assert.True(elevation > 0, "beam elevation blank");
+        }
+
+        // Lets the pending paints run, has the panel paint again (as when a window that covered it
+        // goes away), then counts the dark pixels the screen shows on it.
+        static int Inked(Panel panel)
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            panel.Refresh();
+            var shot = new Bitmap(panel.Width, panel.Height);
+            Graphics.FromImage(shot).CopyFromScreen(panel.PointToScreen(Point.Empty), Point.Empty, panel.Size);
+            return ReportTests.Inked(shot, 0, shot.Height);
         }
 
         [Fact]
