@@ -776,11 +776,12 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// This repeats the selection logic. Leaving the control therefore refills the deck type
-        /// list and resets the type to the manufacturer's default.
+        /// This repeats the selection logic. A type already picked from the manufacturer's list is
+        /// kept: the box is validated on leaving it and, under Mono, on closing the window.
         /// </summary>
         private void comboBox2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            if (this.comboBox_DeckType.Items.Contains(deckType)) return;
             if ((string)this.comboBox_DeckManufacturer.SelectedItem == "USD")
             {
                 this.comboBox_DeckType.Items.Clear();
