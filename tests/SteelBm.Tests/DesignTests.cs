@@ -42,17 +42,22 @@ namespace SteelBm.Tests
             return Ui.Get<double>(window, "maxRatio");
         }
 
-        [Fact]
-        public void SearchOffersTheLighterSectionsThatPassLightestFirst()
+        // A trial design (W18X35, 12 ft span) under 100 psf dead and 700 psf live over 10 ft.
+        static CalculationResult Loaded()
         {
-            // A trial design (W18X35, 12 ft span) under 100 psf dead and 700 psf live over 10 ft.
             CalculationResult design = Program.Read(null);
             design.spanLength[1] = 12;
             design.tribWidth[1, 1] = 10;
             design.startEnd[1, 2, 1] = 12;
             design.uniform[1, 1, 1] = 100;
             design.uniform[1, 2, 1] = 700;
-            Ui.Window(design, window =>
+            return design;
+        }
+
+        [Fact]
+        public void SearchOffersTheLighterSectionsThatPassLightestFirst()
+        {
+            Ui.Window(Loaded(), window =>
             {
                 string[] listed = null;
                 Design shown = null;
@@ -86,14 +91,7 @@ namespace SteelBm.Tests
         [Fact]
         public void CancelKeepsTheSectionAnEmptyDepthIsRefusedAndTheSearchUsesTheWindowsCombinations()
         {
-            // The design of the test above.
-            CalculationResult design = Program.Read(null);
-            design.spanLength[1] = 12;
-            design.tribWidth[1, 1] = 10;
-            design.startEnd[1, 2, 1] = 12;
-            design.uniform[1, 1, 1] = 100;
-            design.uniform[1, 2, 1] = 700;
-            var messages = Ui.Window(design, window =>
+            var messages = Ui.Window(Loaded(), window =>
             {
                 // One user-defined strength combination, 2.0D+2.0L, set in the window's combinations dialog.
                 Open<Combinations.Combinations>(window, "buttonCombinations_Click", dialog =>
