@@ -615,8 +615,16 @@ namespace SteelBm
         /// </summary>
         private void button_OK_Click(object sender, EventArgs e)
         {
-            AssignValues();
-            Close();
+            try
+            {
+                AssignValues();
+                Close();
+            }
+            catch (System.FormatException)
+            {
+                CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                DialogResult = DialogResult.None;
+            }
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace SteelBm.Tests
     public class WindowDialogsTests
     {
         // Runs start, which opens a dialog of type T from the window; act works the dialog once it is up.
-        static void Open<T>(Action start, Action<T> act) where T : Form
+        internal static void Open<T>(Action start, Action<T> act) where T : Form
         {
             Exception failure = null;
             var timer = new Timer { Interval = 50 };
@@ -29,7 +29,7 @@ namespace SteelBm.Tests
             if (failure != null) throw new Exception("while the dialog was up", failure);
         }
 
-        static Action Handler(SteelBm window, string name) => () => Ui.Call(window, name, null, EventArgs.Empty);
+        internal static Action Handler(SteelBm window, string name) => () => Ui.Call(window, name, null, EventArgs.Empty);
 
         static void Pick(SteelBm window, string section)
         {
@@ -74,11 +74,16 @@ namespace SteelBm.Tests
         [Fact]
         public void UnbracedFromTheBracingDialogRaisesTheFlexuralRatio()
         {
-            Ui.Window(Program.Read(null), window =>
+            var messages = Ui.Window(Program.Read(null), window =>
             {
                 double braced = Ui.Get<double>(window, "Mx_ratio_Const");
                 Open<Lateral_Bracing>(Handler(window, "button_LateralBracing_Click"), d =>
                 {
+                    // A spacing that is no number keeps the dialog open and says so.
+                    Ui.Get<TextBox>(d, "textBox_spacing").Text = ".";
+                    Ui.Get<Button>(d, "button_OK").PerformClick();
+                    Assert.True(d.Visible);
+                    Ui.Get<TextBox>(d, "textBox_spacing").Text = "5";
                     Ui.Get<RadioButton>(d, "radioButton_unbraced").Checked = true;
                     Ui.Get<Button>(d, "button_OK").PerformClick();
                 });
@@ -86,6 +91,7 @@ namespace SteelBm.Tests
                 Assert.Equal("Lateral Torsional Buckling", Ui.Get<string>(window, "limitState_controls_Const"));
                 Assert.True(Ui.Get<double>(window, "Mx_ratio_Const") > braced * 1.5);
             });
+            Assert.Contains(messages, m => m.EndsWith("Please enter a valid number"));
         }
 
         [Fact]
