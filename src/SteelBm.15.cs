@@ -83,7 +83,7 @@ namespace SteelBm
                 // zero.
                 for (z = 1; z < 15; z++)
                 {
-                    VmaxAbs[z, k] = MmaxAbs[z, k] = MmaxPos[z, k] = MmaxNeg[z, k] =
+                    VmaxAbs[z, k] = MmaxAbs[z, k] = MmaxPos[z, k] = MmaxNeg[z, k] = Mu_MaxNegLeft[z, k] = Mu_MaxNegRight[z, k] =
                         VMaxPos[z, k] = VMaxNeg[z, k] = VMaxPosAllSpans[z] = VMaxNegAllSpans[z] = MMaxPosAllSpans[z] = MMaxNegAllSpans[z] = 0;
                     for (i = 0; i < 64; i++)
                     {
@@ -204,18 +204,6 @@ namespace SteelBm
                         { if (Mu_MaxNegRight[z, k] > Math.Min(0, _Mu[i, z, k])) { Mu_MaxNegRight[z, k] = Math.Min(0, _Mu[i, z, k]); } }
 
 
-                        // The governing negative moment at support k is the most negative of three
-                        // values: its centerline moment, the right half of the span to its left,
-                        // and the left half of the span to its right. Support 1 takes the left
-                        // cantilever (6) as its left neighbour, and the last support takes the
-                        // right cantilever (7) as its right neighbour.
-                        if (k == 1)
-                        { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegLeft[z, k]), Mu_MaxNegRight[z, 6]); }
-                        else if (k == (numberOfSupports))
-                        { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegRight[z, (k - 1)]), Mu_MaxNegLeft[z, 7]); }
-                        else
-                        { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegRight[z, (k - 1)]), Mu_MaxNegLeft[z, k]); }
-
                         if (VMaxPos[z, k] < _Vu[i, z, k]) { VMaxPos[z, k] = _Vu[i, z, k]; }
                         if (VMaxPosAllSpans[z] < _Vu[i, z, k]) { VMaxPosAllSpans[z] = _Vu[i, z, k]; }
                         if (VMaxNeg[z, k] > Math.Min(0, _Vu[i, z, k])) { VMaxNeg[z, k] = Math.Min(0, _Vu[i, z, k]); }
@@ -225,6 +213,24 @@ namespace SteelBm
                     if (VMax < VmaxAbs[z, k]) { VMax = VmaxAbs[z, k]; Lc_VMax = z; k_VMax = k; }
                     if (MMax < MmaxAbs[z, k]) { MMax = MmaxAbs[z, k]; Lc_MMax = z; k_MMax = k; }
                     if (MMaxPos < MmaxPos[z, k]) { MMaxPos = MmaxPos[z, k]; Lc_MmaxPos = z; k_MmaxPos = k; }
+                }
+            }
+            for (k = 1; k < 8; k++)
+            {
+                for (z = 1; z < e; z++)
+                {
+                    // The governing negative moment at support k is the most negative of three
+                    // values: its centerline moment, the right half of the span to its left,
+                    // and the left half of the span to its right. Support 1 takes the left
+                    // cantilever (6) as its left neighbour, and the last support takes the
+                    // right cantilever (7) as its right neighbour.
+                    if (k == 1)
+                    { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegLeft[z, k]), Mu_MaxNegRight[z, 6]); }
+                    else if (k == (numberOfSupports))
+                    { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegRight[z, (k - 1)]), Mu_MaxNegLeft[z, 7]); }
+                    else
+                    { _Mu_SupportUse[k, z] = Math.Min(Math.Min(_Mu_Support[k, z], Mu_MaxNegRight[z, (k - 1)]), Mu_MaxNegLeft[z, k]); }
+
                     // The governing negative moment is compared at the supports, not from the span
                     // minimum MmaxNeg.
                     if (MMaxNeg > _Mu_SupportUse[k, z]) { MMaxNeg = _Mu_SupportUse[k, z]; Lc_MmaxNeg = z; k_MmaxNeg = k; }

@@ -49,6 +49,7 @@ namespace SteelBm.Tests
                 Pick(w, "comboBox_Support1", "Fixed");
                 Near(-28.125, Msup(w, 1, 2));               // propped cantilever: -wL^2/8
                 Pick(w, "comboBox_Support1", "Pinned");
+                Near(0, Ui.Get<double>(w, "MMaxNeg"));      // a simple span again: no hogging left
 
                 Pick(w, "comboBox_Supports", "3");
                 Type(w, "textBox_Span2", "5");
