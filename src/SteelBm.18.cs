@@ -336,10 +336,10 @@ namespace SteelBm
                             }
                             else if (Fcr_F2_top[i, j, k] * Sx / unitDivider > 0.67 * Myx)
                             {
-                                // The Min compares Myx / unitDivider with a term built from
-                                // undivided Myx. Both terms carry the Math.Max(0.1, …) guard
+                                // The Min compares Myx with a term built from the same Myx.
+                                // Both terms carry the Math.Max(0.1, …) guard
                                 // against a zero denominator.
-                                Mnx_TorBuckling_F3_top[i, j, k] = Math.Min(Myx / unitDivider,
+                                Mnx_TorBuckling_F3_top[i, j, k] = Math.Min(Myx,
                                     1.15 * Myx * (1 - 0.28 * Myx / (Math.Max(0.1, Fcr_F2_top[i, j, k] * Sx / unitDivider))));
                             }
                             else
@@ -367,7 +367,7 @@ namespace SteelBm
                             }
                             else if (Fcr_F2_bot[i, j, k] * Sx / unitDivider > 0.67 * Myx)
                             {
-                                Mnx_TorBuckling_F3_bot[i, j, k] = Math.Min(Myx / unitDivider,
+                                Mnx_TorBuckling_F3_bot[i, j, k] = Math.Min(Myx,
                                     1.15 * Myx * (1 - 0.28 * Myx / (Math.Max(0.1, Fcr_F2_bot[i, j, k] * Sx / unitDivider))));
                             }
                             else
