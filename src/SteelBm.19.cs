@@ -200,7 +200,7 @@ namespace SteelBm
                 // when Fcr * Sx <= 0.67 * Mpx. Under AISC it applies when Lb in inches exceeds Lr.
                 // For example, Lb = 30 ft gives 360 in, which is compared against an Lr of, say,
                 // 300 in.
-                if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 12 > Lr_F2)
+                if (steelCode == "CSA S16-19" && Fcr * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb * 12 > Lr_F2)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = Fcr * Sx =", font3, Brushes.Black, 115, 800);
@@ -216,15 +216,15 @@ namespace SteelBm
                         detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     }
                 }
-                else if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx > 0.67 * Mpx)
+                else if (steelCode == "CSA S16-19" && Fcr * Sx > 0.67 * Mpx)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = 1.15 * Mp / 12 * (1 - 0.28 * Mp / 12 / Mu)", font3, Brushes.Black, 115, 800);
-                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 12 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 12 / " + Math.Max(0.1, Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
+                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 12 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 12 / " + Math.Max(0.1, Fcr * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
                     detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     detail.TranslateTransform(0, 20);
                 }
-                else if (steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 12 > Lp_F2)
+                else if (steelCode != "CSA S16-19" && Lb * 12 > Lp_F2)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     if (steelCode != "CSA S16-19")
@@ -268,7 +268,7 @@ namespace SteelBm
 
                 // The same case logic as the US branch, except that Lb is scaled by 100 before
                 // being compared with Lr_F2 and Lp_F2.
-                if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 100 > Lr_F2)
+                if (steelCode == "CSA S16-19" && Fcr * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb * 100 > Lr_F2)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = Fcr * Sx =", font3, Brushes.Black, 115, 800);
@@ -282,15 +282,15 @@ namespace SteelBm
                         detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     }
                 }             
-                else if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx > 0.67 * Mpx)
+                else if (steelCode == "CSA S16-19" && Fcr * Sx > 0.67 * Mpx)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = 1.15 * Mp / 100 * (1 - 0.28 * Mp / 100 / Mu)", font3, Brushes.Black, 115, 800);
-                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 100 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 100 / " + Math.Max(0.1, Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
+                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 100 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 100 / " + Math.Max(0.1, Fcr * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
                     detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     detail.TranslateTransform(0, 20);
                 }
-                else if (steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 100 > Lp_F2)//SI
+                else if (steelCode != "CSA S16-19" && Lb * 100 > Lp_F2)//SI
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     if (steelCode != "CSA S16-19")
@@ -329,7 +329,7 @@ namespace SteelBm
                 detail.DrawImage(image, 170, 755, (int)(image.Width * .45), (int)(image.Height * .45));
                 detail.DrawString("Fcr = " + (Fcr * 1000).ToString("F1") + " " + ksi, font1, Brushes.Black, 360, 768);
 
-                if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 100 > Lr_F2)
+                if (steelCode == "CSA S16-19" && Fcr * Sx <= 0.67 * Mpx || steelCode != "CSA S16-19" && Lb * 100 > Lr_F2)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = Fcr * Sx =", font3, Brushes.Black, 115, 800);
@@ -343,7 +343,7 @@ namespace SteelBm
                         detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     }
                 }
-                else if (steelCode != "CSA S16-19" && Lb_top[a_controls, k_controls] * 100 > Lp_F2)
+                else if (steelCode != "CSA S16-19" && Lb * 100 > Lp_F2)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     if (steelCode != "CSA S16-19")
@@ -358,11 +358,11 @@ namespace SteelBm
                         detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     detail.TranslateTransform(0, 20);
                 }
-                else if (steelCode == "CSA S16-19" && Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx > 0.67 * Mpx)
+                else if (steelCode == "CSA S16-19" && Fcr * Sx > 0.67 * Mpx)
                 {
                     detail.DrawString("Nominal strength", font1, Brushes.Black, 20, 800);
                     detail.DrawString("Mnx = 1.15 * Mp / 100 * (1 - 0.28 * Mp / 100 / Mu)", font3, Brushes.Black, 115, 800);
-                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 100 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 100 / " + Math.Max(0.1, Fcr_F2_top[a_controls, Lc_controls, k_controls] * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
+                    detail.DrawString("Mnx = 1.15 * " + Mpx.ToString("F1") + " / 100 * (1 - 0.28 * " + Mpx.ToString("F1") + " / 100 / " + Math.Max(0.1, Fcr * Sx / unitDivider).ToString("F1") + ") = " + Mnx_TorBuckling.ToString("F1") + " " + k_ft, font1, Brushes.Black, 20, 820);
                     detail.DrawString("CSA 13.6.1", font1, Brushes.DarkRed, endCoord, 800, sf);
                     detail.TranslateTransform(0, 20);
                 }
