@@ -411,7 +411,7 @@ namespace SteelBm
             }
             else if (studLength <= 3 * deck_wr / 4 && studLength <= deck_wr / 4 + deckHeight) // sii
             {
-                Ap = Math.Sqrt(2) * studLength * (2 * studLength * deck_wr / 2);
+                Ap = Math.Sqrt(2) * studLength * (2 * studLength + deck_wr / 2);
 
                 if (studsPerRib == 2)
                     Ap += Math.Sqrt(2) * (3 * inchConverter) * (studLength + deck_wr / 4);
@@ -425,7 +425,7 @@ namespace SteelBm
             }
             else if (studLength > deck_wr / 4 + deckHeight && studLength <= 3 * deck_wr / 4) // siv
             {
-                Ap = 4 * Math.Sqrt(2) * (4 * Math.Pow(studLength, 2) - 4 * studLength * deckHeight +
+                Ap = Math.Sqrt(2) * (4 * Math.Pow(studLength, 2) - 4 * studLength * deckHeight +
                                          2 * Math.Pow(deckHeight, 2) + deckHeight * deck_wr / 2);
 
                 if (studsPerRib == 2)

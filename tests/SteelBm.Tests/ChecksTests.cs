@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Xunit;
 
 namespace SteelBm.Tests
@@ -29,6 +30,25 @@ namespace SteelBm.Tests
                 // The governing ratio is the largest of the checks.
                 Assert.True(result("maxRatio") >= Math.Max(result("Mx_ratio_Const"), result("Vy_ratio")));
                 Assert.True(result("maxRatio") < 1);
+            });
+        }
+
+        [Fact]
+        public void CsaStudsTakeThePullOutAreaOfTheirDeckRib()
+        {
+            Ui.Window(Program.Read(null), window =>
+            {
+                WindowDialogsTests.Open<Criteria>(WindowDialogsTests.Handler(window, "optionsToolStripMenuItem_Click"), d =>
+                {
+                    Ui.Get<ComboBox>(d, "comboBox_SteelCode").SelectedItem = "CSA S16-19";
+                    Ui.Get<Button>(d, "button_OK").PerformClick();
+                });
+                // Ribs 2 in high and 6 in wide across the beam; the default stud is 4.5 in long.
+                double h = 2, wr = 6, L = 4.5;
+                Assert.Equal(Math.Sqrt(2) * (4 * L * L - 4 * L * h + 2 * h * h + h * wr / 2), Ui.Get<double>(window, "Ap"), 6);
+                L = 3;
+                Ui.Type(window, Ui.Get<TextBox>(window, "textBox_StudLength"), "3");
+                Assert.Equal(Math.Sqrt(2) * L * (2 * L + wr / 2), Ui.Get<double>(window, "Ap"), 6);
             });
         }
     }
