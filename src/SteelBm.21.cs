@@ -415,7 +415,7 @@ namespace SteelBm
             // units. Every distributed value is multiplied by 1000 here, so 0.05 becomes 50. The
             // step must run exactly once per load, because running it again would scale the values
             // a second time.
-            if (calcResult.distributed_PSF == null && units != "si")
+            if (calcResult.distributed_PSF == null && calcResult.units != "si")
             {
                 for (int i = 0; i <= 6; i++)
                 {
