@@ -2068,7 +2068,7 @@ namespace SteelBm
                         }
                         else
                         {
-                            if (((0.85 * fc / 10) * beff * 100 * teff) > (area * fy))
+                            if (((0.85 * fc / 10) * beff * 100 * teff) > (area * fy / 10))
                             {
                                 e.Graphics.DrawString("Plastic moment ", f, Brushes.Black, 20, 990);
                                 e.Graphics.DrawString("Mp = area * fy / 10 * (depth / 2 + y2)", fi, Brushes.Black, 110, 990);
@@ -2192,7 +2192,7 @@ namespace SteelBm
                         }
                         else
                         {
-                            if (((0.85 * fc / 10) * beff * 100 * teff) > (area * fy))
+                            if (((0.85 * fc / 1000) * beff * 100 * teff) > (area * fy / 1000))
                             {
                                 e.Graphics.DrawString("Plastic moment ", f, Brushes.Black, 20, 990);
                                 e.Graphics.DrawString("Mp = area * fy / 1000 * (depth / 2 + y2)", fi, Brushes.Black, 110, 990);
