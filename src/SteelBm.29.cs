@@ -525,8 +525,8 @@ namespace SteelBm {
             else {
                 // Cursor arithmetic: 380 and totalUniformLinesDrawn*20 were added to reach the
                 // factored point-load column; this takes them back off. It also drops the cursor
-                // below the end of the point-load table, 40 units further down.
-                e.Graphics.TranslateTransform(-380, (totalUniformLinesDrawn - totalConcentratedLinesDrawn) * 20 + 40);
+                // below the end of the longer of the two tables, 40 units further down.
+                e.Graphics.TranslateTransform(-380, (Math.Max(totalUniformLinesDrawn, totalConcentratedLinesDrawn) - totalConcentratedLinesDrawn) * 20 + 40);
 
                 // With no factored final rows, this adds one blank row so the construction heading
                 // does not overlap the final heading.
