@@ -484,11 +484,11 @@ namespace SteelBm
                 spanTest = segmentInDiagramsIndex;
                 Dimension(scaleGraph, g, penBk1, arialF6, sf, beam);
                 // A left cantilever shows only the reaction at its right end, which is support 1.
-                // A right cantilever shows only the one at its left end, read from index 6.
+                // A right cantilever shows only the one at its left end, support numberOfSupports.
                 if (segmentInDiagramsIndex == 6)
                     g.DrawString("R = " + this.Ru[1, this.combInDiagramsIndex].ToString("F1") + " " + this.kip, arialF6, Brushes.Black, beam.Right - 10, beam.Bottom + 9, sf);
                 else if (segmentInDiagramsIndex == 7)
-                    g.DrawString("R = " + this.Ru[6, this.combInDiagramsIndex].ToString("F1") + " " + this.kip, arialF6, Brushes.Black, beam.Left + 10, beam.Bottom + 9, sf);
+                    g.DrawString("R = " + this.Ru[numberOfSupports, this.combInDiagramsIndex].ToString("F1") + " " + this.kip, arialF6, Brushes.Black, beam.Left + 10, beam.Bottom + 9, sf);
                 else
                 {
                     // An interior span shows the reactions at both of its supports, inset 10
@@ -515,8 +515,7 @@ namespace SteelBm
                         spanTest = 6;
                     spanTest = 1;
                     // Unlike the load steps, each translation here is the full cumulative offset
-                    // from the left end. Because transforms accumulate without a reset between
-                    // spans, the origin moves further than the span start.
+                    // from the left end: Bracing resets the transform after each span.
                     g.TranslateTransform(Convert.ToInt32(spanLength[6] * scaleGraph), 0);
                     Bracing(scaleGraph, g, penBk1, brushY, beam);
                     if (numberOfSupports > 2)
