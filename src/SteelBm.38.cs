@@ -408,16 +408,24 @@ namespace SteelBm
 
         private void textBox47_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Only the empty case is caught here. The message is shown and focus is put back, but
-            // validation is not cancelled.
+            // An empty box shows the message and puts focus back, but validation is not
+            // cancelled. Text that does not parse cancels it.
             if (textBox_Density.Text != "")
             {
-                if (Convert.ToDouble(textBox_Density.Text) < 1)
+                try
                 {
-                    textBox_Density.Text = "1.0";
+                    if (Convert.ToDouble(textBox_Density.Text) < 1)
+                    {
+                        textBox_Density.Text = "1.0";
+                    }
+                    this.Refreshing();
+                    SaveUndo();
                 }
-                this.Refreshing();
-                SaveUndo();
+                catch (System.FormatException)
+                {
+                    CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                    e.Cancel = true;
+                }
             }
             else
             {
@@ -568,11 +576,20 @@ namespace SteelBm
         private void textBox49_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // An empty edge distance is refused with a message and focus goes back to the box. Any
-            // other text is passed on to Refreshing.
+            // other text is passed on to Refreshing, and text that does not parse cancels the
+            // validation.
             if (textBox_EdgeDistance.Text != "")
             {
-                this.Refreshing();
-                SaveUndo();
+                try
+                {
+                    this.Refreshing();
+                    SaveUndo();
+                }
+                catch (System.FormatException)
+                {
+                    CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                    e.Cancel = true;
+                }
             }
             else
             {
@@ -662,12 +679,20 @@ namespace SteelBm
             // back.
             if (this.textBox_StudFu.Text != "")
             {
-                if (Convert.ToDouble(this.textBox_StudFu.Text) < 1)
+                try
                 {
-                    this.textBox_StudFu.Text = "1.0";
+                    if (Convert.ToDouble(this.textBox_StudFu.Text) < 1)
+                    {
+                        this.textBox_StudFu.Text = "1.0";
+                    }
+                    this.Refreshing();
+                    SaveUndo();
                 }
-                this.Refreshing();
-                SaveUndo();
+                catch (System.FormatException)
+                {
+                    CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                    e.Cancel = true;
+                }
             }
             else
             {
