@@ -25,7 +25,7 @@ namespace SteelBm
             try
             {
                 // Convert.ToInt16 throws OverflowException, not FormatException, for values
-                // outside -32768..32767. Only FormatException is caught here.
+                // outside -32768..32767. Both are caught below.
                 if (Convert.ToInt16(textBox_PartialComposite.Text) < minPartial)
                 {
                     textBox_PartialComposite.Text = minPartial.ToString();
@@ -43,6 +43,11 @@ namespace SteelBm
                 SaveUndo();
             }
             catch (FormatException)
+            {
+                CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
+                textBox_PartialComposite.Focus();
+            }
+            catch (OverflowException)
             {
                 CustomMessageBox.CustomMessageBox.Show("Please enter a valid number");
                 textBox_PartialComposite.Focus();
