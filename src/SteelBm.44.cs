@@ -330,25 +330,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 7];
                 }
                 
                 if ((Double.Parse(this.textBox_w2Start_Precomb.Text,
@@ -377,25 +377,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[2, 2, 7];
                 }
 		        
                 if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (Char)8
@@ -432,25 +432,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 7];
                 }
                 
                 if ((Double.Parse(this.textBox_w3Start_Precomb.Text,
@@ -479,25 +479,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[3, 2, 7];
                 }
 		        
                 if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (Char)8
@@ -534,25 +534,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 7];
                 }
                 
                 if ((Double.Parse(this.textBox_w4Start_Precomb.Text,
@@ -581,25 +581,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[4, 2, 7];
                 }
 		        
                 if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (Char)8
@@ -636,25 +636,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 7];
                 }
 		        
                 if ((Double.Parse(this.textBox_w5Start_Precomb.Text,
@@ -683,25 +683,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[5, 2, 7];
                 }
 		        
                 if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (Char)8
@@ -738,25 +738,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 7];
                 }
 		        
                 if ((Double.Parse(this.textBox_w6Start_Precomb.Text,
@@ -785,25 +785,25 @@ namespace SteelBm {
                 double startEndPlaceInLoads;
                 if (this.segmentInLoads == "Span 1") {
                     spanLengthInLoads = this.spanLength[1];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 1];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 1];
                 } else if (this.segmentInLoads == "Span 2") {
                     spanLengthInLoads = this.spanLength[2];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 2];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 2];
                 } else if (this.segmentInLoads == "Span 3") {
                     spanLengthInLoads = this.spanLength[3];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 3];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 3];
                 } else if (this.segmentInLoads == "Span 4") {
                     spanLengthInLoads = this.spanLength[4];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 4];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 4];
                 } else if (this.segmentInLoads == "Span 5") {
                     spanLengthInLoads = this.spanLength[5];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 5];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 5];
                 } else if (this.segmentInLoads == "L Cant") {
                     spanLengthInLoads = this.spanLength[6];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 6];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 6];
                 } else {
                     spanLengthInLoads = this.spanLength[7];
-                    startEndPlaceInLoads = this.startEnd_Precomb[1, 2, 7];
+                    startEndPlaceInLoads = this.startEnd_Precomb[6, 2, 7];
                 }
 		        
                 if (!(Char.IsDigit(e.KeyChar)) && e.KeyChar != (Char)8

@@ -108,6 +108,10 @@ namespace SteelBm.Tests
 
                 // Pre-combined: only the pre-combined loads count, final and construction alike.
                 Ui.Get<RadioButton>(w, "radioButton_PreCombined").Checked = true;
+                // A load's start before its own end leaves the end where it is.
+                Type(w, "textBox_w2End_Precomb", "10");
+                Type(w, "textBox_w2Start_Precomb", "5");
+                Assert.Equal("10.00", Ui.Get<TextBox>(w, "textBox_w2End_Precomb").Text);
                 Type(w, "textBox_w1_Precomb", "2000");
                 Tick(w, "checkBox_w1Full_Precomb");
                 Type(w, "textBox_w1_Precomb_Const", "1000");
