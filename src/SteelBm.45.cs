@@ -441,14 +441,14 @@ namespace SteelBm
             try
             {
                 double thisSpan, zeigerMax;
-                // Reads startEndVariable_Precomb[1, 2, span] as the bound.
-                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[1, 2, 6]; }
-                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[1, 2, 7]; }
+                // Reads startEndVariable_Precomb[2, 2, span] as the bound.
+                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[2, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[2, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[2, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[2, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[2, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[2, 2, 6]; }
+                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[2, 2, 7]; }
                 if (double.Parse(textBox_s2Start_Precomb.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture) > thisSpan)
                 {
                     textBox_s2Start_Precomb.Text = thisSpan.ToString("F2");
@@ -472,13 +472,13 @@ namespace SteelBm
             try
             {
                 double thisSpan, zeigerMax;
-                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[1, 2, 6]; }
-                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[2, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[2, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[2, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[2, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[2, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[2, 2, 6]; }
+                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[2, 2, 7]; }
 
                 if (e.KeyChar != 8 && e.KeyChar != 46 && e.KeyChar != 44 && !char.IsDigit(e.KeyChar)) { e.Handled = true; }
                 if (e.KeyChar == (char)13)
@@ -507,14 +507,14 @@ namespace SteelBm
             try
             {
                 double thisSpan, zeigerMax;
-                // Reads startEndVariable_Precomb[1, 2, span] as the bound.
-                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[1, 2, 6]; }
-                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[1, 2, 7]; }
+                // Reads startEndVariable_Precomb[3, 2, span] as the bound.
+                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[3, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[3, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[3, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[3, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[3, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[3, 2, 6]; }
+                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[3, 2, 7]; }
                 if (double.Parse(textBox_s3Start_Precomb.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture) > thisSpan)
                 {
                     textBox_s3Start_Precomb.Text = thisSpan.ToString("F2");
@@ -536,13 +536,13 @@ namespace SteelBm
             try
             {
                 double thisSpan, zeigerMax;
-                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[1, 2, 6]; }
-                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { thisSpan = spanLength[1]; zeigerMax = startEndVariable_Precomb[3, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { thisSpan = spanLength[2]; zeigerMax = startEndVariable_Precomb[3, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { thisSpan = spanLength[3]; zeigerMax = startEndVariable_Precomb[3, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { thisSpan = spanLength[4]; zeigerMax = startEndVariable_Precomb[3, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { thisSpan = spanLength[5]; zeigerMax = startEndVariable_Precomb[3, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { thisSpan = spanLength[6]; zeigerMax = startEndVariable_Precomb[3, 2, 6]; }
+                else { thisSpan = spanLength[7]; zeigerMax = startEndVariable_Precomb[3, 2, 7]; }
 
                 if (e.KeyChar != 8 && e.KeyChar != 46 && e.KeyChar != 44 && !char.IsDigit(e.KeyChar)) { e.Handled = true; }
                 if (e.KeyChar == (char)13)
