@@ -801,6 +801,8 @@ namespace SteelBm
                 // shown.
                 graph2.DrawString("Pre-combined", regular, Brushes.Blue, 250f, 700f);
             }
+            graph4.Dispose();
+            graph2.Dispose();
         }
     }
 }
