@@ -17,39 +17,38 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 spanSize = spanLength[1];
-                // The lower limit comes from startEnd_Precomb[1, 1, n], so it depends only on the
-                // segment, and every wN End box reads this same element.
-                sizeMinimum = startEnd_Precomb[1, 1, 1];
+                // The lower limit is this load's stored start, startEnd_Precomb[3, 1, n].
+                sizeMinimum = startEnd_Precomb[3, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 spanSize = spanLength[2];
-                sizeMinimum = startEnd_Precomb[1, 1, 2];
+                sizeMinimum = startEnd_Precomb[3, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 spanSize = spanLength[3];
-                sizeMinimum = startEnd_Precomb[1, 1, 3];
+                sizeMinimum = startEnd_Precomb[3, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanSize = spanLength[4];
-                sizeMinimum = startEnd_Precomb[1, 1, 4];
+                sizeMinimum = startEnd_Precomb[3, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanSize = spanLength[5];
-                sizeMinimum = startEnd_Precomb[1, 1, 5];
+                sizeMinimum = startEnd_Precomb[3, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanSize = spanLength[6];
-                sizeMinimum = startEnd_Precomb[1, 1, 6];
+                sizeMinimum = startEnd_Precomb[3, 1, 6];
             }
             else
             {
                 spanSize = spanLength[7];
-                sizeMinimum = startEnd_Precomb[1, 1, 7];
+                sizeMinimum = startEnd_Precomb[3, 1, 7];
             }
 
             try
@@ -102,37 +101,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanSize = spanLength[1];
-                    sizeMinimum = startEnd_Precomb[1, 1, 1];
+                    sizeMinimum = startEnd_Precomb[3, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     spanSize = spanLength[2];
-                    sizeMinimum = startEnd_Precomb[1, 1, 2];
+                    sizeMinimum = startEnd_Precomb[3, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     spanSize = spanLength[3];
-                    sizeMinimum = startEnd_Precomb[1, 1, 3];
+                    sizeMinimum = startEnd_Precomb[3, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanSize = spanLength[4];
-                    sizeMinimum = startEnd_Precomb[1, 1, 4];
+                    sizeMinimum = startEnd_Precomb[3, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanSize = spanLength[5];
-                    sizeMinimum = startEnd_Precomb[1, 1, 5];
+                    sizeMinimum = startEnd_Precomb[3, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanSize = spanLength[6];
-                    sizeMinimum = startEnd_Precomb[1, 1, 6];
+                    sizeMinimum = startEnd_Precomb[3, 1, 6];
                 }
                 else
                 {
                     spanSize = spanLength[7];
-                    sizeMinimum = startEnd_Precomb[1, 1, 7];
+                    sizeMinimum = startEnd_Precomb[3, 1, 7];
                 }
 
                 // Enter ('\r') is not in the allowed set, so e.Handled is already true when the
@@ -180,37 +179,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 spanSize = spanLength[1];
-                sizeMinimum = startEnd_Precomb[1, 1, 1];
+                sizeMinimum = startEnd_Precomb[4, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 spanSize = spanLength[2];
-                sizeMinimum = startEnd_Precomb[1, 1, 2];
+                sizeMinimum = startEnd_Precomb[4, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 spanSize = spanLength[3];
-                sizeMinimum = startEnd_Precomb[1, 1, 3];
+                sizeMinimum = startEnd_Precomb[4, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanSize = spanLength[4];
-                sizeMinimum = startEnd_Precomb[1, 1, 4];
+                sizeMinimum = startEnd_Precomb[4, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanSize = spanLength[5];
-                sizeMinimum = startEnd_Precomb[1, 1, 5];
+                sizeMinimum = startEnd_Precomb[4, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanSize = spanLength[6];
-                sizeMinimum = startEnd_Precomb[1, 1, 6];
+                sizeMinimum = startEnd_Precomb[4, 1, 6];
             }
             else
             {
                 spanSize = spanLength[7];
-                sizeMinimum = startEnd_Precomb[1, 1, 7];
+                sizeMinimum = startEnd_Precomb[4, 1, 7];
             }
 
             try
@@ -248,37 +247,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanSize = spanLength[1];
-                    sizeMinimum = startEnd_Precomb[1, 1, 1];
+                    sizeMinimum = startEnd_Precomb[4, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     spanSize = spanLength[2];
-                    sizeMinimum = startEnd_Precomb[1, 1, 2];
+                    sizeMinimum = startEnd_Precomb[4, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     spanSize = spanLength[3];
-                    sizeMinimum = startEnd_Precomb[1, 1, 3];
+                    sizeMinimum = startEnd_Precomb[4, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanSize = spanLength[4];
-                    sizeMinimum = startEnd_Precomb[1, 1, 4];
+                    sizeMinimum = startEnd_Precomb[4, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanSize = spanLength[5];
-                    sizeMinimum = startEnd_Precomb[1, 1, 5];
+                    sizeMinimum = startEnd_Precomb[4, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanSize = spanLength[6];
-                    sizeMinimum = startEnd_Precomb[1, 1, 6];
+                    sizeMinimum = startEnd_Precomb[4, 1, 6];
                 }
                 else
                 {
                     spanSize = spanLength[7];
-                    sizeMinimum = startEnd_Precomb[1, 1, 7];
+                    sizeMinimum = startEnd_Precomb[4, 1, 7];
                 }
 
                 if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -319,37 +318,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 spanSize = spanLength[1];
-                sizeMinimum = startEnd_Precomb[1, 1, 1];
+                sizeMinimum = startEnd_Precomb[5, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 spanSize = spanLength[2];
-                sizeMinimum = startEnd_Precomb[1, 1, 2];
+                sizeMinimum = startEnd_Precomb[5, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 spanSize = spanLength[3];
-                sizeMinimum = startEnd_Precomb[1, 1, 3];
+                sizeMinimum = startEnd_Precomb[5, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanSize = spanLength[4];
-                sizeMinimum = startEnd_Precomb[1, 1, 4];
+                sizeMinimum = startEnd_Precomb[5, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanSize = spanLength[5];
-                sizeMinimum = startEnd_Precomb[1, 1, 5];
+                sizeMinimum = startEnd_Precomb[5, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanSize = spanLength[6];
-                sizeMinimum = startEnd_Precomb[1, 1, 6];
+                sizeMinimum = startEnd_Precomb[5, 1, 6];
             }
             else
             {
                 spanSize = spanLength[7];
-                sizeMinimum = startEnd_Precomb[1, 1, 7];
+                sizeMinimum = startEnd_Precomb[5, 1, 7];
             }
 
             try
@@ -387,37 +386,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanSize = spanLength[1];
-                    sizeMinimum = startEnd_Precomb[1, 1, 1];
+                    sizeMinimum = startEnd_Precomb[5, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     spanSize = spanLength[2];
-                    sizeMinimum = startEnd_Precomb[1, 1, 2];
+                    sizeMinimum = startEnd_Precomb[5, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     spanSize = spanLength[3];
-                    sizeMinimum = startEnd_Precomb[1, 1, 3];
+                    sizeMinimum = startEnd_Precomb[5, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanSize = spanLength[4];
-                    sizeMinimum = startEnd_Precomb[1, 1, 4];
+                    sizeMinimum = startEnd_Precomb[5, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanSize = spanLength[5];
-                    sizeMinimum = startEnd_Precomb[1, 1, 5];
+                    sizeMinimum = startEnd_Precomb[5, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanSize = spanLength[6];
-                    sizeMinimum = startEnd_Precomb[1, 1, 6];
+                    sizeMinimum = startEnd_Precomb[5, 1, 6];
                 }
                 else
                 {
                     spanSize = spanLength[7];
-                    sizeMinimum = startEnd_Precomb[1, 1, 7];
+                    sizeMinimum = startEnd_Precomb[5, 1, 7];
                 }
 
                 if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -458,37 +457,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 spanSize = spanLength[1];
-                sizeMinimum = startEnd_Precomb[1, 1, 1];
+                sizeMinimum = startEnd_Precomb[6, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 spanSize = spanLength[2];
-                sizeMinimum = startEnd_Precomb[1, 1, 2];
+                sizeMinimum = startEnd_Precomb[6, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 spanSize = spanLength[3];
-                sizeMinimum = startEnd_Precomb[1, 1, 3];
+                sizeMinimum = startEnd_Precomb[6, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanSize = spanLength[4];
-                sizeMinimum = startEnd_Precomb[1, 1, 4];
+                sizeMinimum = startEnd_Precomb[6, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanSize = spanLength[5];
-                sizeMinimum = startEnd_Precomb[1, 1, 5];
+                sizeMinimum = startEnd_Precomb[6, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanSize = spanLength[6];
-                sizeMinimum = startEnd_Precomb[1, 1, 6];
+                sizeMinimum = startEnd_Precomb[6, 1, 6];
             }
             else
             {
                 spanSize = spanLength[7];
-                sizeMinimum = startEnd_Precomb[1, 1, 7];
+                sizeMinimum = startEnd_Precomb[6, 1, 7];
             }
 
             try
@@ -526,37 +525,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanSize = spanLength[1];
-                    sizeMinimum = startEnd_Precomb[1, 1, 1];
+                    sizeMinimum = startEnd_Precomb[6, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     spanSize = spanLength[2];
-                    sizeMinimum = startEnd_Precomb[1, 1, 2];
+                    sizeMinimum = startEnd_Precomb[6, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     spanSize = spanLength[3];
-                    sizeMinimum = startEnd_Precomb[1, 1, 3];
+                    sizeMinimum = startEnd_Precomb[6, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanSize = spanLength[4];
-                    sizeMinimum = startEnd_Precomb[1, 1, 4];
+                    sizeMinimum = startEnd_Precomb[6, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanSize = spanLength[5];
-                    sizeMinimum = startEnd_Precomb[1, 1, 5];
+                    sizeMinimum = startEnd_Precomb[6, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanSize = spanLength[6];
-                    sizeMinimum = startEnd_Precomb[1, 1, 6];
+                    sizeMinimum = startEnd_Precomb[6, 1, 6];
                 }
                 else
                 {
                     spanSize = spanLength[7];
-                    sizeMinimum = startEnd_Precomb[1, 1, 7];
+                    sizeMinimum = startEnd_Precomb[6, 1, 7];
                 }
 
                 if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
