@@ -246,7 +246,7 @@ namespace SteelBm
                         {
                             compact_flex_web_x = 1;
                         }
-                        else if ((Ht - 3 * tdes) / tdes > 2727 / Math.Sqrt(fy))
+                        else if ((Ht - 3 * tdes) / tdes > 1038 / Math.Sqrt(fy))
                         {
                             compact_flex_web_x = 3;
                         }
