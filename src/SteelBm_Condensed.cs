@@ -1767,6 +1767,7 @@ namespace SteelBm
             // Finish ***************************
 
             graph.ResetTransform();
+            graph.Dispose();
 
             // The scroll area must cover everything drawn. Composite beams add 300 for the stud
             // and composite flexure blocks, and pre-combined loads need 80 less height.
