@@ -147,37 +147,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 u = spanLength[1];
-                d = startEndVariable_Precomb[1, 1, 1];
+                d = startEndVariable_Precomb[2, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 u = spanLength[2];
-                d = startEndVariable_Precomb[1, 1, 2];
+                d = startEndVariable_Precomb[2, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 u = spanLength[3];
-                d = startEndVariable_Precomb[1, 1, 3];
+                d = startEndVariable_Precomb[2, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 u = spanLength[4];
-                d = startEndVariable_Precomb[1, 1, 4];
+                d = startEndVariable_Precomb[2, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 u = spanLength[5];
-                d = startEndVariable_Precomb[1, 1, 5];
+                d = startEndVariable_Precomb[2, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 u = spanLength[6];
-                d = startEndVariable_Precomb[1, 1, 6];
+                d = startEndVariable_Precomb[2, 1, 6];
             }
             else
             {
                 u = spanLength[7];
-                d = startEndVariable_Precomb[1, 1, 7];
+                d = startEndVariable_Precomb[2, 1, 7];
             }
 
             // The crossing test uses the stored d, not the current text of the start box. A start
@@ -221,37 +221,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEndVariable_Precomb[1, 1, 1];
+                    d = startEndVariable_Precomb[2, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEndVariable_Precomb[1, 1, 2];
+                    d = startEndVariable_Precomb[2, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEndVariable_Precomb[1, 1, 3];
+                    d = startEndVariable_Precomb[2, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEndVariable_Precomb[1, 1, 4];
+                    d = startEndVariable_Precomb[2, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEndVariable_Precomb[1, 1, 5];
+                    d = startEndVariable_Precomb[2, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEndVariable_Precomb[1, 1, 6];
+                    d = startEndVariable_Precomb[2, 1, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEndVariable_Precomb[1, 1, 7];
+                    d = startEndVariable_Precomb[2, 1, 7];
                 }
 
 
@@ -298,37 +298,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 u = spanLength[1];
-                d = startEndVariable_Precomb[1, 1, 1];
+                d = startEndVariable_Precomb[3, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 u = spanLength[2];
-                d = startEndVariable_Precomb[1, 1, 2];
+                d = startEndVariable_Precomb[3, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 u = spanLength[3];
-                d = startEndVariable_Precomb[1, 1, 3];
+                d = startEndVariable_Precomb[3, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 u = spanLength[4];
-                d = startEndVariable_Precomb[1, 1, 4];
+                d = startEndVariable_Precomb[3, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 u = spanLength[5];
-                d = startEndVariable_Precomb[1, 1, 5];
+                d = startEndVariable_Precomb[3, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 u = spanLength[6];
-                d = startEndVariable_Precomb[1, 1, 6];
+                d = startEndVariable_Precomb[3, 1, 6];
             }
             else
             {
                 u = spanLength[7];
-                d = startEndVariable_Precomb[1, 1, 7];
+                d = startEndVariable_Precomb[3, 1, 7];
             }
 
             // The lookup above is outside this try. Only the parse, the box updates, Refreshing
@@ -368,37 +368,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEndVariable_Precomb[1, 1, 1];
+                    d = startEndVariable_Precomb[3, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEndVariable_Precomb[1, 1, 2];
+                    d = startEndVariable_Precomb[3, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEndVariable_Precomb[1, 1, 3];
+                    d = startEndVariable_Precomb[3, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEndVariable_Precomb[1, 1, 4];
+                    d = startEndVariable_Precomb[3, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEndVariable_Precomb[1, 1, 5];
+                    d = startEndVariable_Precomb[3, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEndVariable_Precomb[1, 1, 6];
+                    d = startEndVariable_Precomb[3, 1, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEndVariable_Precomb[1, 1, 7];
+                    d = startEndVariable_Precomb[3, 1, 7];
                 }
 
 
@@ -596,37 +596,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[2, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[2, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[2, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[2, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[2, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[2, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[2, 2, 7];
                 }
 
                 //agar qiymat az uzunie oraliq kalon bud to uzunie oraliq nishon mediod
@@ -663,37 +663,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[2, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[2, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[2, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[2, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[2, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[2, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[2, 2, 7];
                 }
 
                 //Agar String qabul namoyad
@@ -738,37 +738,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[3, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[3, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[3, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[3, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[3, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[3, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[3, 2, 7];
                 }
 
                 //agar qiymat az uzunie oraliq kalon bud to uzunie oraliq nishon mediod
@@ -805,37 +805,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[3, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[3, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[3, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[3, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[3, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[3, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[3, 2, 7];
                 }
 
                 //Agar String qabul namoyad
@@ -880,37 +880,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[4, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[4, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[4, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[4, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[4, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[4, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[4, 2, 7];
                 }
 
                 //agar qiymat az uzunie oraliq kalon bud to uzunie oraliq nishon mediod
@@ -948,37 +948,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[4, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[4, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[4, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[4, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[4, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[4, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[4, 2, 7];
                 }
 
                 //Agar String qabul namoyad
@@ -1023,37 +1023,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[5, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[5, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[5, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[5, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[5, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[5, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[5, 2, 7];
                 }
 
                 //agar qiymat az uzunie oraliq kalon bud to uzunie oraliq nishon mediod
@@ -1090,37 +1090,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[5, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[5, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[5, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[5, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[5, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[5, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[5, 2, 7];
                 }
 
                 //Agar String qabul namoyad
@@ -1166,37 +1166,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     u = spanLength[1];
-                    d = startEnd_Const[1, 2, 1];
+                    d = startEnd_Const[6, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     u = spanLength[2];
-                    d = startEnd_Const[1, 2, 2];
+                    d = startEnd_Const[6, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     u = spanLength[3];
-                    d = startEnd_Const[1, 2, 3];
+                    d = startEnd_Const[6, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     u = spanLength[4];
-                    d = startEnd_Const[1, 2, 4];
+                    d = startEnd_Const[6, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     u = spanLength[5];
-                    d = startEnd_Const[1, 2, 5];
+                    d = startEnd_Const[6, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     u = spanLength[6];
-                    d = startEnd_Const[1, 2, 6];
+                    d = startEnd_Const[6, 2, 6];
                 }
                 else
                 {
                     u = spanLength[7];
-                    d = startEnd_Const[1, 2, 7];
+                    d = startEnd_Const[6, 2, 7];
                 }
 
 

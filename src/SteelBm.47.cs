@@ -49,13 +49,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 2, 1];
+                    p4_c = startEnd_Const[6, 2, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 2, 2];
+                    p4_c = startEnd_Const[6, 2, 2];
 
 
                 }
@@ -63,31 +63,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 2, 3];
+                    p4_c = startEnd_Const[6, 2, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 2, 4];
+                    p4_c = startEnd_Const[6, 2, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 2, 5];
+                    p4_c = startEnd_Const[6, 2, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 2, 6];
+                    p4_c = startEnd_Const[6, 2, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 2, 7];
+                    p4_c = startEnd_Const[6, 2, 7];
 
                 }
 
@@ -316,7 +316,7 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the w2 end box. It reads the same cell [1, 1, k] as the w1 end handlers,
+        /// Leave check for the w2 end box. It reads its own cell [2, 1, k],
         /// and when the end is lower it writes into the w2 start box. Example: cell value 4, end
         /// 3.5, so the w2 start box becomes "3.5".
         /// </summary>
@@ -328,7 +328,7 @@ namespace SteelBm
             {
 
                 spanLc = spanLength[1];
-                p4_c = startEnd_Const[1, 1, 1];
+                p4_c = startEnd_Const[2, 1, 1];
 
 
             }
@@ -336,38 +336,38 @@ namespace SteelBm
             else if (segmentInLoads == "Span 2")
             {
                 spanLc = spanLength[2];
-                p4_c = startEnd_Const[1, 1, 2];
+                p4_c = startEnd_Const[2, 1, 2];
 
             }
 
             else if (segmentInLoads == "Span 3")
             {
                 spanLc = spanLength[3];
-                p4_c = startEnd_Const[1, 1, 3];
+                p4_c = startEnd_Const[2, 1, 3];
 
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanLc = spanLength[4];
-                p4_c = startEnd_Const[1, 1, 4];
+                p4_c = startEnd_Const[2, 1, 4];
 
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanLc = spanLength[5];
-                p4_c = startEnd_Const[1, 1, 5];
+                p4_c = startEnd_Const[2, 1, 5];
 
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanLc = spanLength[6];
-                p4_c = startEnd_Const[1, 1, 6];
+                p4_c = startEnd_Const[2, 1, 6];
 
             }
             else
             {
                 spanLc = spanLength[7];
-                p4_c = startEnd_Const[1, 1, 7];
+                p4_c = startEnd_Const[2, 1, 7];
 
             }
 
@@ -398,7 +398,7 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Handles Enter in the w2 end box. It caps at the segment length and compares with [1, 1,
+        /// Handles Enter in the w2 end box. It caps at the segment length and compares with [2, 1,
         /// k]. A lower end is copied into the w2 start box.
         /// </summary>
         private void textBox_w2End_Const_KeyPress(object sender, KeyPressEventArgs e)
@@ -410,13 +410,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 1, 1];
+                    p4_c = startEnd_Const[2, 1, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 1, 2];
+                    p4_c = startEnd_Const[2, 1, 2];
 
 
                 }
@@ -424,30 +424,30 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 1, 3];
+                    p4_c = startEnd_Const[2, 1, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 1, 4];
+                    p4_c = startEnd_Const[2, 1, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 1, 5];
+                    p4_c = startEnd_Const[2, 1, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 1, 6];
+                    p4_c = startEnd_Const[2, 1, 6];
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 1, 7];
+                    p4_c = startEnd_Const[2, 1, 7];
 
                 }
 
@@ -483,7 +483,7 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the w3 end box. It reads [1, 1, k], like the other end handlers, and
+        /// Leave check for the w3 end box. It reads [3, 1, k] and
         /// pushes a lower end into the w3 start box.
         /// </summary>
         private void textBox_w3End_Const_Leave(object sender, EventArgs e)
@@ -494,7 +494,7 @@ namespace SteelBm
             {
 
                 spanLc = spanLength[1];
-                p4_c = startEnd_Const[1, 1, 1];
+                p4_c = startEnd_Const[3, 1, 1];
 
 
             }
@@ -502,38 +502,38 @@ namespace SteelBm
             else if (segmentInLoads == "Span 2")
             {
                 spanLc = spanLength[2];
-                p4_c = startEnd_Const[1, 1, 2];
+                p4_c = startEnd_Const[3, 1, 2];
 
             }
 
             else if (segmentInLoads == "Span 3")
             {
                 spanLc = spanLength[3];
-                p4_c = startEnd_Const[1, 1, 3];
+                p4_c = startEnd_Const[3, 1, 3];
 
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanLc = spanLength[4];
-                p4_c = startEnd_Const[1, 1, 4];
+                p4_c = startEnd_Const[3, 1, 4];
 
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanLc = spanLength[5];
-                p4_c = startEnd_Const[1, 1, 5];
+                p4_c = startEnd_Const[3, 1, 5];
 
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanLc = spanLength[6];
-                p4_c = startEnd_Const[1, 1, 6];
+                p4_c = startEnd_Const[3, 1, 6];
 
             }
             else
             {
                 spanLc = spanLength[7];
-                p4_c = startEnd_Const[1, 1, 7];
+                p4_c = startEnd_Const[3, 1, 7];
 
             }
 
@@ -563,7 +563,7 @@ namespace SteelBm
 
         /// <summary>
         /// Handles Enter in the w3 end box. It caps at the segment length and copies an end below
-        /// [1, 1, k] into the w3 start box.
+        /// [3, 1, k] into the w3 start box.
         /// </summary>
         private void textBox_w3End_Const_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -574,13 +574,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 1, 1];
+                    p4_c = startEnd_Const[3, 1, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 1, 2];
+                    p4_c = startEnd_Const[3, 1, 2];
 
 
                 }
@@ -588,31 +588,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 1, 3];
+                    p4_c = startEnd_Const[3, 1, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 1, 4];
+                    p4_c = startEnd_Const[3, 1, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 1, 5];
+                    p4_c = startEnd_Const[3, 1, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 1, 6];
+                    p4_c = startEnd_Const[3, 1, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 1, 7];
+                    p4_c = startEnd_Const[3, 1, 7];
 
                 }
 
@@ -646,7 +646,7 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the w4 end box. It reads [1, 1, k] and pushes a lower end into the w4
+        /// Leave check for the w4 end box. It reads [4, 1, k] and pushes a lower end into the w4
         /// start box.
         /// </summary>
         private void textBox_w4End_Const_Leave(object sender, EventArgs e)
@@ -657,7 +657,7 @@ namespace SteelBm
             {
 
                 spanLc = spanLength[1];
-                p4_c = startEnd_Const[1, 1, 1];
+                p4_c = startEnd_Const[4, 1, 1];
 
 
             }
@@ -665,38 +665,38 @@ namespace SteelBm
             else if (segmentInLoads == "Span 2")
             {
                 spanLc = spanLength[2];
-                p4_c = startEnd_Const[1, 1, 2];
+                p4_c = startEnd_Const[4, 1, 2];
 
             }
 
             else if (segmentInLoads == "Span 3")
             {
                 spanLc = spanLength[3];
-                p4_c = startEnd_Const[1, 1, 3];
+                p4_c = startEnd_Const[4, 1, 3];
 
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanLc = spanLength[4];
-                p4_c = startEnd_Const[1, 1, 4];
+                p4_c = startEnd_Const[4, 1, 4];
 
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanLc = spanLength[5];
-                p4_c = startEnd_Const[1, 1, 5];
+                p4_c = startEnd_Const[4, 1, 5];
 
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanLc = spanLength[6];
-                p4_c = startEnd_Const[1, 1, 6];
+                p4_c = startEnd_Const[4, 1, 6];
 
             }
             else
             {
                 spanLc = spanLength[7];
-                p4_c = startEnd_Const[1, 1, 7];
+                p4_c = startEnd_Const[4, 1, 7];
 
             }
 
@@ -726,7 +726,7 @@ namespace SteelBm
 
         /// <summary>
         /// Handles Enter in the w4 end box. It caps at the segment length and copies an end below
-        /// [1, 1, k] into the w4 start box.
+        /// [4, 1, k] into the w4 start box.
         /// </summary>
         private void textBox_w4End_Const_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -737,13 +737,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 1, 1];
+                    p4_c = startEnd_Const[4, 1, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 1, 2];
+                    p4_c = startEnd_Const[4, 1, 2];
 
 
                 }
@@ -751,31 +751,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 1, 3];
+                    p4_c = startEnd_Const[4, 1, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 1, 4];
+                    p4_c = startEnd_Const[4, 1, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 1, 5];
+                    p4_c = startEnd_Const[4, 1, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 1, 6];
+                    p4_c = startEnd_Const[4, 1, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 1, 7];
+                    p4_c = startEnd_Const[4, 1, 7];
 
                 }
 
@@ -809,7 +809,7 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the w5 end box. It reads [1, 1, k] and pushes a lower end into the w5
+        /// Leave check for the w5 end box. It reads [5, 1, k] and pushes a lower end into the w5
         /// start box.
         /// </summary>
         private void textBox_w5End_Const_Leave(object sender, EventArgs e)
@@ -820,7 +820,7 @@ namespace SteelBm
             {
 
                 spanLc = spanLength[1];
-                p4_c = startEnd_Const[1, 1, 1];
+                p4_c = startEnd_Const[5, 1, 1];
 
 
             }
@@ -828,38 +828,38 @@ namespace SteelBm
             else if (segmentInLoads == "Span 2")
             {
                 spanLc = spanLength[2];
-                p4_c = startEnd_Const[1, 1, 2];
+                p4_c = startEnd_Const[5, 1, 2];
 
             }
 
             else if (segmentInLoads == "Span 3")
             {
                 spanLc = spanLength[3];
-                p4_c = startEnd_Const[1, 1, 3];
+                p4_c = startEnd_Const[5, 1, 3];
 
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanLc = spanLength[4];
-                p4_c = startEnd_Const[1, 1, 4];
+                p4_c = startEnd_Const[5, 1, 4];
 
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanLc = spanLength[5];
-                p4_c = startEnd_Const[1, 1, 5];
+                p4_c = startEnd_Const[5, 1, 5];
 
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanLc = spanLength[6];
-                p4_c = startEnd_Const[1, 1, 6];
+                p4_c = startEnd_Const[5, 1, 6];
 
             }
             else
             {
                 spanLc = spanLength[7];
-                p4_c = startEnd_Const[1, 1, 7];
+                p4_c = startEnd_Const[5, 1, 7];
 
             }
 
@@ -889,7 +889,7 @@ namespace SteelBm
 
         /// <summary>
         /// Handles Enter in the w5 end box. It caps at the segment length and copies an end below
-        /// [1, 1, k] into the w5 start box.
+        /// [5, 1, k] into the w5 start box.
         /// </summary>
         private void textBox_w5End_Const_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -900,13 +900,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 1, 1];
+                    p4_c = startEnd_Const[5, 1, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 1, 2];
+                    p4_c = startEnd_Const[5, 1, 2];
 
 
                 }
@@ -914,31 +914,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 1, 3];
+                    p4_c = startEnd_Const[5, 1, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 1, 4];
+                    p4_c = startEnd_Const[5, 1, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 1, 5];
+                    p4_c = startEnd_Const[5, 1, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 1, 6];
+                    p4_c = startEnd_Const[5, 1, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 1, 7];
+                    p4_c = startEnd_Const[5, 1, 7];
 
                 }
 
@@ -972,8 +972,8 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the w6 end box. It reads [1, 1, k] and pushes a lower end into the w6
-        /// start box. This mirrors the w6 start KeyPress handler, which compares against [1, 2, k]
+        /// Leave check for the w6 end box. It reads [6, 1, k] and pushes a lower end into the w6
+        /// start box. This mirrors the w6 start KeyPress handler, which compares against [6, 2, k]
         /// instead.
         /// </summary>
         private void textBox_w6End_Const_Leave(object sender, EventArgs e)
@@ -984,7 +984,7 @@ namespace SteelBm
             {
 
                 spanLc = spanLength[1];
-                p4_c = startEnd_Const[1, 1, 1];
+                p4_c = startEnd_Const[6, 1, 1];
 
 
             }
@@ -992,38 +992,38 @@ namespace SteelBm
             else if (segmentInLoads == "Span 2")
             {
                 spanLc = spanLength[2];
-                p4_c = startEnd_Const[1, 1, 2];
+                p4_c = startEnd_Const[6, 1, 2];
 
             }
 
             else if (segmentInLoads == "Span 3")
             {
                 spanLc = spanLength[3];
-                p4_c = startEnd_Const[1, 1, 3];
+                p4_c = startEnd_Const[6, 1, 3];
 
             }
             else if (segmentInLoads == "Span 4")
             {
                 spanLc = spanLength[4];
-                p4_c = startEnd_Const[1, 1, 4];
+                p4_c = startEnd_Const[6, 1, 4];
 
             }
             else if (segmentInLoads == "Span 5")
             {
                 spanLc = spanLength[5];
-                p4_c = startEnd_Const[1, 1, 5];
+                p4_c = startEnd_Const[6, 1, 5];
 
             }
             else if (segmentInLoads == "L Cant")
             {
                 spanLc = spanLength[6];
-                p4_c = startEnd_Const[1, 1, 6];
+                p4_c = startEnd_Const[6, 1, 6];
 
             }
             else
             {
                 spanLc = spanLength[7];
-                p4_c = startEnd_Const[1, 1, 7];
+                p4_c = startEnd_Const[6, 1, 7];
 
             }
 
@@ -1053,7 +1053,7 @@ namespace SteelBm
 
         /// <summary>
         /// Handles Enter in the w6 end box. It caps at the segment length and copies an end below
-        /// [1, 1, k] into the w6 start box.
+        /// [6, 1, k] into the w6 start box.
         /// </summary>
         private void textBox_w6End_Const_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -1064,13 +1064,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Const[1, 1, 1];
+                    p4_c = startEnd_Const[6, 1, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Const[1, 1, 2];
+                    p4_c = startEnd_Const[6, 1, 2];
 
 
                 }
@@ -1078,31 +1078,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Const[1, 1, 3];
+                    p4_c = startEnd_Const[6, 1, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Const[1, 1, 4];
+                    p4_c = startEnd_Const[6, 1, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Const[1, 1, 5];
+                    p4_c = startEnd_Const[6, 1, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Const[1, 1, 6];
+                    p4_c = startEnd_Const[6, 1, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Const[1, 1, 7];
+                    p4_c = startEnd_Const[6, 1, 7];
 
                 }
 
@@ -1309,8 +1309,8 @@ namespace SteelBm
         }
 
         /// <summary>
-        /// Leave check for the Precomb w2 start box. It reads the same cell [1, 2, k] as the
-        /// Precomb w1 handlers and pushes a larger start into the Precomb w2 end box.
+        /// Leave check for the Precomb w2 start box. It reads its own cell [2, 2, k] and
+        /// pushes a larger start into the Precomb w2 end box.
         /// </summary>
         private void textBox_w2Start_Precomb_Const_Leave(object sender, EventArgs e)
         {
@@ -1321,13 +1321,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Precomb_Const[1, 2, 1];
+                    p4_c = startEnd_Precomb_Const[2, 2, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Precomb_Const[1, 2, 2];
+                    p4_c = startEnd_Precomb_Const[2, 2, 2];
 
 
                 }
@@ -1335,31 +1335,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Precomb_Const[1, 2, 3];
+                    p4_c = startEnd_Precomb_Const[2, 2, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Precomb_Const[1, 2, 4];
+                    p4_c = startEnd_Precomb_Const[2, 2, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Precomb_Const[1, 2, 5];
+                    p4_c = startEnd_Precomb_Const[2, 2, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Precomb_Const[1, 2, 6];
+                    p4_c = startEnd_Precomb_Const[2, 2, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Precomb_Const[1, 2, 7];
+                    p4_c = startEnd_Precomb_Const[2, 2, 7];
 
                 }
 
@@ -1386,7 +1386,7 @@ namespace SteelBm
 
         /// <summary>
         /// Handles Enter in the Precomb w2 start box. It caps at the segment length and copies a
-        /// start above [1, 2, k] into the Precomb w2 end box.
+        /// start above [2, 2, k] into the Precomb w2 end box.
         /// </summary>
         private void textBox_w2Start_Precomb_Const_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -1397,13 +1397,13 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     spanLc = spanLength[1];
-                    p4_c = startEnd_Precomb_Const[1, 2, 1];
+                    p4_c = startEnd_Precomb_Const[2, 2, 1];
                 }
 
                 else if (segmentInLoads == "Span 2")
                 {
                     spanLc = spanLength[2];
-                    p4_c = startEnd_Precomb_Const[1, 2, 2];
+                    p4_c = startEnd_Precomb_Const[2, 2, 2];
 
 
                 }
@@ -1411,31 +1411,31 @@ namespace SteelBm
                 else if (segmentInLoads == "Span 3")
                 {
                     spanLc = spanLength[3];
-                    p4_c = startEnd_Precomb_Const[1, 2, 3];
+                    p4_c = startEnd_Precomb_Const[2, 2, 3];
 
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     spanLc = spanLength[4];
-                    p4_c = startEnd_Precomb_Const[1, 2, 4];
+                    p4_c = startEnd_Precomb_Const[2, 2, 4];
 
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     spanLc = spanLength[5];
-                    p4_c = startEnd_Precomb_Const[1, 2, 5];
+                    p4_c = startEnd_Precomb_Const[2, 2, 5];
 
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     spanLc = spanLength[6];
-                    p4_c = startEnd_Precomb_Const[1, 2, 6];
+                    p4_c = startEnd_Precomb_Const[2, 2, 6];
 
                 }
                 else
                 {
                     spanLc = spanLength[7];
-                    p4_c = startEnd_Precomb_Const[1, 2, 7];
+                    p4_c = startEnd_Precomb_Const[2, 2, 7];
 
                 }
 

@@ -34,37 +34,37 @@ namespace SteelBm
                     k = spanLength[1];
                     // z is read from the stored array, not from the end box's text. The start is
                     // compared against this stored value only.
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[3, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[3, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[3, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[3, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[3, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[3, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[3, 2, 7];
                 }
 
                 // Parsing and the F2 output both follow the current culture, so the decimal
@@ -106,37 +106,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[3, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[3, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[3, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[3, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[3, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[3, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[3, 2, 7];
                 }
 
                 // Any key other than a digit, backspace (8), '.' or ',' is swallowed here. That
@@ -190,38 +190,38 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    // The stored value at [1, 2, n] is the bound the start is kept at or below.
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    // The stored value at [4, 2, n] is the bound the start is kept at or below.
+                    z = startEnd_Precomb_Const[4, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[4, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[4, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[4, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[4, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[4, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[4, 2, 7];
                 }
 
                 // A start above the segment length k is replaced by k with two decimals, and then
@@ -255,37 +255,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[4, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[4, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[4, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[4, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[4, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[4, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[4, 2, 7];
                 }
 
                 // Digits, backspace, '.' and ',' pass through. Everything else, Enter included, is
@@ -333,37 +333,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[5, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[5, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[5, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[5, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[5, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[5, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[5, 2, 7];
                 }
 
                 // With k = 12, a typed 15 shows as "12.00".
@@ -395,37 +395,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[5, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[5, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[5, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[5, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[5, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[5, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[5, 2, 7];
                 }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -470,37 +470,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[6, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[6, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[6, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[6, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[6, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[6, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[6, 2, 7];
                 }
 
                 // Clamped values are written back with F2, so later parses of this box see at most
@@ -532,37 +532,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 2, 1];
+                    z = startEnd_Precomb_Const[6, 2, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 2, 2];
+                    z = startEnd_Precomb_Const[6, 2, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 2, 3];
+                    z = startEnd_Precomb_Const[6, 2, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 2, 4];
+                    z = startEnd_Precomb_Const[6, 2, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 2, 5];
+                    z = startEnd_Precomb_Const[6, 2, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 2, 6];
+                    z = startEnd_Precomb_Const[6, 2, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 2, 7];
+                    z = startEnd_Precomb_Const[6, 2, 7];
                 }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -738,37 +738,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 k = spanLength[1];
-                z = startEnd_Precomb_Const[1, 1, 1];
+                z = startEnd_Precomb_Const[2, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 k = spanLength[2];
-                z = startEnd_Precomb_Const[1, 1, 2];
+                z = startEnd_Precomb_Const[2, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 k = spanLength[3];
-                z = startEnd_Precomb_Const[1, 1, 3];
+                z = startEnd_Precomb_Const[2, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 k = spanLength[4];
-                z = startEnd_Precomb_Const[1, 1, 4];
+                z = startEnd_Precomb_Const[2, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 k = spanLength[5];
-                z = startEnd_Precomb_Const[1, 1, 5];
+                z = startEnd_Precomb_Const[2, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 k = spanLength[6];
-                z = startEnd_Precomb_Const[1, 1, 6];
+                z = startEnd_Precomb_Const[2, 1, 6];
             }
             else
             {
                 k = spanLength[7];
-                z = startEnd_Precomb_Const[1, 1, 7];
+                z = startEnd_Precomb_Const[2, 1, 7];
             }
 
             try
@@ -799,37 +799,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 1, 1];
+                    z = startEnd_Precomb_Const[2, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 1, 2];
+                    z = startEnd_Precomb_Const[2, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 1, 3];
+                    z = startEnd_Precomb_Const[2, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 1, 4];
+                    z = startEnd_Precomb_Const[2, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 1, 5];
+                    z = startEnd_Precomb_Const[2, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 1, 6];
+                    z = startEnd_Precomb_Const[2, 1, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 1, 7];
+                    z = startEnd_Precomb_Const[2, 1, 7];
                 }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -867,37 +867,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 k = spanLength[1];
-                z = startEnd_Precomb_Const[1, 1, 1];
+                z = startEnd_Precomb_Const[3, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 k = spanLength[2];
-                z = startEnd_Precomb_Const[1, 1, 2];
+                z = startEnd_Precomb_Const[3, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 k = spanLength[3];
-                z = startEnd_Precomb_Const[1, 1, 3];
+                z = startEnd_Precomb_Const[3, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 k = spanLength[4];
-                z = startEnd_Precomb_Const[1, 1, 4];
+                z = startEnd_Precomb_Const[3, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 k = spanLength[5];
-                z = startEnd_Precomb_Const[1, 1, 5];
+                z = startEnd_Precomb_Const[3, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 k = spanLength[6];
-                z = startEnd_Precomb_Const[1, 1, 6];
+                z = startEnd_Precomb_Const[3, 1, 6];
             }
             else
             {
                 k = spanLength[7];
-                z = startEnd_Precomb_Const[1, 1, 7];
+                z = startEnd_Precomb_Const[3, 1, 7];
             }
 
             try
@@ -926,37 +926,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 1, 1];
+                    z = startEnd_Precomb_Const[3, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 1, 2];
+                    z = startEnd_Precomb_Const[3, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 1, 3];
+                    z = startEnd_Precomb_Const[3, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 1, 4];
+                    z = startEnd_Precomb_Const[3, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 1, 5];
+                    z = startEnd_Precomb_Const[3, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 1, 6];
+                    z = startEnd_Precomb_Const[3, 1, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 1, 7];
+                    z = startEnd_Precomb_Const[3, 1, 7];
                 }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
@@ -995,37 +995,37 @@ namespace SteelBm
             if (segmentInLoads == "Span 1")
             {
                 k = spanLength[1];
-                z = startEnd_Precomb_Const[1, 1, 1];
+                z = startEnd_Precomb_Const[4, 1, 1];
             }
             else if (segmentInLoads == "Span 2")
             {
                 k = spanLength[2];
-                z = startEnd_Precomb_Const[1, 1, 2];
+                z = startEnd_Precomb_Const[4, 1, 2];
             }
             else if (segmentInLoads == "Span 3")
             {
                 k = spanLength[3];
-                z = startEnd_Precomb_Const[1, 1, 3];
+                z = startEnd_Precomb_Const[4, 1, 3];
             }
             else if (segmentInLoads == "Span 4")
             {
                 k = spanLength[4];
-                z = startEnd_Precomb_Const[1, 1, 4];
+                z = startEnd_Precomb_Const[4, 1, 4];
             }
             else if (segmentInLoads == "Span 5")
             {
                 k = spanLength[5];
-                z = startEnd_Precomb_Const[1, 1, 5];
+                z = startEnd_Precomb_Const[4, 1, 5];
             }
             else if (segmentInLoads == "L Cant")
             {
                 k = spanLength[6];
-                z = startEnd_Precomb_Const[1, 1, 6];
+                z = startEnd_Precomb_Const[4, 1, 6];
             }
             else
             {
                 k = spanLength[7];
-                z = startEnd_Precomb_Const[1, 1, 7];
+                z = startEnd_Precomb_Const[4, 1, 7];
             }
 
             try
@@ -1053,37 +1053,37 @@ namespace SteelBm
                 if (segmentInLoads == "Span 1")
                 {
                     k = spanLength[1];
-                    z = startEnd_Precomb_Const[1, 1, 1];
+                    z = startEnd_Precomb_Const[4, 1, 1];
                 }
                 else if (segmentInLoads == "Span 2")
                 {
                     k = spanLength[2];
-                    z = startEnd_Precomb_Const[1, 1, 2];
+                    z = startEnd_Precomb_Const[4, 1, 2];
                 }
                 else if (segmentInLoads == "Span 3")
                 {
                     k = spanLength[3];
-                    z = startEnd_Precomb_Const[1, 1, 3];
+                    z = startEnd_Precomb_Const[4, 1, 3];
                 }
                 else if (segmentInLoads == "Span 4")
                 {
                     k = spanLength[4];
-                    z = startEnd_Precomb_Const[1, 1, 4];
+                    z = startEnd_Precomb_Const[4, 1, 4];
                 }
                 else if (segmentInLoads == "Span 5")
                 {
                     k = spanLength[5];
-                    z = startEnd_Precomb_Const[1, 1, 5];
+                    z = startEnd_Precomb_Const[4, 1, 5];
                 }
                 else if (segmentInLoads == "L Cant")
                 {
                     k = spanLength[6];
-                    z = startEnd_Precomb_Const[1, 1, 6];
+                    z = startEnd_Precomb_Const[4, 1, 6];
                 }
                 else
                 {
                     k = spanLength[7];
-                    z = startEnd_Precomb_Const[1, 1, 7];
+                    z = startEnd_Precomb_Const[4, 1, 7];
                 }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')

@@ -137,13 +137,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 2, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[2, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[2, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[2, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[2, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[2, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[2, 2, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[2, 2, 7]; }
                 // Strict test: a start equal to k stays as typed.
                 if (
                     double.Parse(textBox_s2Start_Precomb_Const.Text, System.Globalization.NumberStyles.Number,
@@ -184,13 +184,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 2, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[2, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[2, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[2, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[2, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[2, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[2, 2, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[2, 2, 7]; }
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46 &&
                 e.KeyChar != 44) { e.Handled = true; }
                 if (e.KeyChar == '\r')
@@ -232,13 +232,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 2, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[3, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[3, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[3, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[3, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[3, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[3, 2, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[3, 2, 7]; }
                 if (
                     double.Parse(textBox_s3Start_Precomb_Const.Text, System.Globalization.NumberStyles.Number,
                         System.Globalization.CultureInfo.CurrentCulture) > k)
@@ -279,13 +279,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 2, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 2, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 2, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 2, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 2, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 2, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 2, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[3, 2, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[3, 2, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[3, 2, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[3, 2, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[3, 2, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[3, 2, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[3, 2, 7]; }
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46 &&
                 e.KeyChar != 44) { e.Handled = true; }
                 if (e.KeyChar == '\r')
@@ -420,13 +420,13 @@ namespace SteelBm
         private void textBox_s2End_Precomb_Const_Leave(object sender, EventArgs e)
         {
             double k, z;
-            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 1, 1]; }
-            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 1, 2]; }
-            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 1, 3]; }
-            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 1, 4]; }
-            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 1, 5]; }
-            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 1, 6]; }
-            else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 1, 7]; }
+            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[2, 1, 1]; }
+            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[2, 1, 2]; }
+            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[2, 1, 3]; }
+            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[2, 1, 4]; }
+            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[2, 1, 5]; }
+            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[2, 1, 6]; }
+            else { k = spanLength[7]; z = startEndVariable_Precomb_Const[2, 1, 7]; }
             try
             {
                 if (double.Parse(textBox_s2End_Precomb_Const.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture) > k)
@@ -465,13 +465,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 1, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 1, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 1, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 1, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 1, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 1, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 1, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[2, 1, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[2, 1, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[2, 1, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[2, 1, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[2, 1, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[2, 1, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[2, 1, 7]; }
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46 &&
                 e.KeyChar != 44) { e.Handled = true; }
                 if (e.KeyChar == '\r')
@@ -509,13 +509,13 @@ namespace SteelBm
         private void textBox_s3End_Precomb_Const_Leave(object sender, EventArgs e)
         {
             double k, z;
-            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 1, 1]; }
-            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 1, 2]; }
-            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 1, 3]; }
-            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 1, 4]; }
-            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 1, 5]; }
-            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 1, 6]; }
-            else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 1, 7]; }
+            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[3, 1, 1]; }
+            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[3, 1, 2]; }
+            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[3, 1, 3]; }
+            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[3, 1, 4]; }
+            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[3, 1, 5]; }
+            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[3, 1, 6]; }
+            else { k = spanLength[7]; z = startEndVariable_Precomb_Const[3, 1, 7]; }
             try
             {
                 if (double.Parse(textBox_s3End_Precomb_Const.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture) > k)
@@ -554,13 +554,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[1, 1, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[1, 1, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[1, 1, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[1, 1, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[1, 1, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[1, 1, 6]; }
-                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[1, 1, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEndVariable_Precomb_Const[3, 1, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEndVariable_Precomb_Const[3, 1, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEndVariable_Precomb_Const[3, 1, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEndVariable_Precomb_Const[3, 1, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEndVariable_Precomb_Const[3, 1, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEndVariable_Precomb_Const[3, 1, 6]; }
+                else { k = spanLength[7]; z = startEndVariable_Precomb_Const[3, 1, 7]; }
 
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46 &&
                 e.KeyChar != 44) { e.Handled = true; }
@@ -692,13 +692,13 @@ namespace SteelBm
         private void textBox_w2End_Precomb_Leave(object sender, EventArgs e)
         {
             double k, z;
-            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEnd_Precomb[1, 1, 1]; }
-            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEnd_Precomb[1, 1, 2]; }
-            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEnd_Precomb[1, 1, 3]; }
-            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEnd_Precomb[1, 1, 4]; }
-            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEnd_Precomb[1, 1, 5]; }
-            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEnd_Precomb[1, 1, 6]; }
-            else { k = spanLength[7]; z = startEnd_Precomb[1, 1, 7]; }
+            if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEnd_Precomb[2, 1, 1]; }
+            else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEnd_Precomb[2, 1, 2]; }
+            else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEnd_Precomb[2, 1, 3]; }
+            else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEnd_Precomb[2, 1, 4]; }
+            else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEnd_Precomb[2, 1, 5]; }
+            else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEnd_Precomb[2, 1, 6]; }
+            else { k = spanLength[7]; z = startEnd_Precomb[2, 1, 7]; }
             try
             {
                 if (double.Parse(textBox_w2End_Precomb.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture) > k)
@@ -736,13 +736,13 @@ namespace SteelBm
             try
             {
                 double k, z;
-                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEnd_Precomb[1, 1, 1]; }
-                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEnd_Precomb[1, 1, 2]; }
-                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEnd_Precomb[1, 1, 3]; }
-                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEnd_Precomb[1, 1, 4]; }
-                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEnd_Precomb[1, 1, 5]; }
-                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEnd_Precomb[1, 1, 6]; }
-                else { k = spanLength[7]; z = startEnd_Precomb[1, 1, 7]; }
+                if (segmentInLoads == "Span 1") { k = spanLength[1]; z = startEnd_Precomb[2, 1, 1]; }
+                else if (segmentInLoads == "Span 2") { k = spanLength[2]; z = startEnd_Precomb[2, 1, 2]; }
+                else if (segmentInLoads == "Span 3") { k = spanLength[3]; z = startEnd_Precomb[2, 1, 3]; }
+                else if (segmentInLoads == "Span 4") { k = spanLength[4]; z = startEnd_Precomb[2, 1, 4]; }
+                else if (segmentInLoads == "Span 5") { k = spanLength[5]; z = startEnd_Precomb[2, 1, 5]; }
+                else if (segmentInLoads == "L Cant") { k = spanLength[6]; z = startEnd_Precomb[2, 1, 6]; }
+                else { k = spanLength[7]; z = startEnd_Precomb[2, 1, 7]; }
                 if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != 46 &&
                 e.KeyChar != 44) { e.Handled = true; }
                 if (e.KeyChar == '\r')

@@ -24,14 +24,14 @@ namespace SteelBm
                         spanEnd = this.spanLength[1];
                         // The bound comes from the stored array, not the start text box. A start
                         // typed but not yet committed is not seen here.
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 1];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 1];
                         break;
                     }
 
                 case "Span 2":
                     {
                         spanEnd = this.spanLength[2];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 2];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 2];
                         break;
                     }
 
@@ -39,14 +39,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[3];
 
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 3];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 3];
                         break;
                     }
                 case "Span 4":
                     {
                         spanEnd = this.spanLength[4];
 
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 4];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 4];
                         break;
                     }
 
@@ -54,7 +54,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[5];
 
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 5];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 5];
                         break;
                     }
 
@@ -62,7 +62,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[6];
 
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 6];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 6];
                         break;
                     }
 
@@ -72,7 +72,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[7];
 
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 7];
+                        spanStart = this.startEnd_Precomb_Const[5, 1, 7];
                         break;
                     }
             }
@@ -127,7 +127,7 @@ namespace SteelBm
                     case "Span 1":
                         {
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 1];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 1];
 
                             break;
                         }
@@ -135,14 +135,14 @@ namespace SteelBm
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 2];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 2];
                             break;
                         }
 
                     case "Span 3":
                         {
                             spanEnd = this.spanLength[3];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 3];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 3];
                             break;
                         }
 
@@ -150,7 +150,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[4];
 
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 4];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 4];
                             break;
                         }
 
@@ -158,7 +158,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[5];
 
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 5];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 5];
                             break;
                         }
 
@@ -166,14 +166,14 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[6];
 
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 6];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 6];
                             break;
                         }
                     default:
                         {
                             spanEnd = this.spanLength[7];
 
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 7];
+                            spanStart = this.startEnd_Precomb_Const[5, 1, 7];
                             break;
                         }
                 }
@@ -226,7 +226,7 @@ namespace SteelBm
         #region w6End_Precomb_Const
         /// <summary>
         /// Same rule as the w5 end handler, applied to the w6 end box and the w6 start box. It uses
-        /// the same stored start at index [1, 1, n].
+        /// the w6 stored start at index [6, 1, n].
         /// </summary>
         void textBox_w6End_Precomb_Const_Leave(object sender, EventArgs e)
         {
@@ -237,48 +237,48 @@ namespace SteelBm
                 case "Span 1":
                     {
                         spanEnd = this.spanLength[1];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 1];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 1];
                         break;
                     }
 
                 case "Span 2":
                     {
                         spanEnd = this.spanLength[2];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 2];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 2];
                         break;
                     }
 
                 case "Span 3":
                     {
                         spanEnd = this.spanLength[3];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 3];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 3];
                         break;
                     }
 
                 case "Span 4":
                     {
                         spanEnd = this.spanLength[4];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 4];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 4];
                         break;
                     }
 
                 case "Span 5":
                     {
                         spanEnd = this.spanLength[5];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 5];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 5];
                         break;
                     }
 
                 case "L Cant":
                     {
                         spanEnd = this.spanLength[6];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 6];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 6];
                         break;
                     }
                 default:
                     {
                         spanEnd = this.spanLength[7];
-                        spanStart = this.startEnd_Precomb_Const[1, 1, 7];
+                        spanStart = this.startEnd_Precomb_Const[6, 1, 7];
                         break;
                     }
             }
@@ -325,48 +325,48 @@ namespace SteelBm
                     case "Span 1":
                         {
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 1];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 1];
                             break;
                         }
 
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 2];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 2];
                             break;
                         }
 
                     case "Span 3":
                         {
                             spanEnd = this.spanLength[3];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 3];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 3];
                             break;
                         }
 
                     case "Span 4":
                         {
                             spanEnd = this.spanLength[4];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 4];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 4];
                             break;
                         }
 
                     case "Span 5":
                         {
                             spanEnd = this.spanLength[5];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 5];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 5];
                             break;
                         }
 
                     case "L Cant":
                         {
                             spanEnd = this.spanLength[6];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 6];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 6];
                             break;
                         }
                     default:
                         {
                             spanEnd = this.spanLength[7];
-                            spanStart = this.startEnd_Precomb_Const[1, 1, 7];
+                            spanStart = this.startEnd_Precomb_Const[6, 1, 7];
 
                             break;
                         }
@@ -615,8 +615,8 @@ namespace SteelBm
         #region s2Start_Const
 
         /// <summary>
-        /// Same start rule as s1, applied to the s2 boxes. It reads the same [1, 2, n] entry as s1
-        /// and s3.
+        /// Same start rule as s1, applied to the s2 boxes. It reads its own
+        /// [2, 2, n] entry.
         /// </summary>
         void textBox_s2Start_Const_Leave(object sender, EventArgs e)
         {
@@ -629,7 +629,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[1];
                         
-                        spanStart = this.startEndVariable_Const[1, 2, 1];
+                        spanStart = this.startEndVariable_Const[2, 2, 1];
                         break;
                     }
 
@@ -637,7 +637,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[2];
                       
-                        spanStart = this.startEndVariable_Const[1, 2, 2];
+                        spanStart = this.startEndVariable_Const[2, 2, 2];
                         break;
                     }
 
@@ -645,14 +645,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[3];
                         
-                        spanStart = this.startEndVariable_Const[1, 2, 3];
+                        spanStart = this.startEndVariable_Const[2, 2, 3];
                         break;
                     }
                 case "Span 4":
                     {
                         spanEnd = this.spanLength[4];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 4];
+                        spanStart = this.startEndVariable_Const[2, 2, 4];
 
                         break;
                     }
@@ -661,7 +661,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[5];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 5];
+                        spanStart = this.startEndVariable_Const[2, 2, 5];
                         break;
                     }
 
@@ -669,14 +669,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[6];
                       
-                        spanStart = this.startEndVariable_Const[1, 2, 6];
+                        spanStart = this.startEndVariable_Const[2, 2, 6];
                         break;
                     }
                 default:
                     {
                         spanEnd = this.spanLength[7];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 7];
+                        spanStart = this.startEndVariable_Const[2, 2, 7];
                         break;
                     }
             }
@@ -719,7 +719,7 @@ namespace SteelBm
                         {
 
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEndVariable_Const[1, 2, 1];
+                            spanStart = this.startEndVariable_Const[2, 2, 1];
 
                             break;
                         }
@@ -727,21 +727,21 @@ namespace SteelBm
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEndVariable_Const[1, 2, 2];
+                            spanStart = this.startEndVariable_Const[2, 2, 2];
                             break;
                         }
 
                     case "Span 3":
                         {
                             spanEnd = this.spanLength[3];
-                            spanStart = this.startEndVariable_Const[1, 2, 3];
+                            spanStart = this.startEndVariable_Const[2, 2, 3];
                             break;
                         }
 
                     case "Span 4":
                         {
                             spanEnd = this.spanLength[4];
-                            spanStart = this.startEndVariable_Const[1, 2, 4];
+                            spanStart = this.startEndVariable_Const[2, 2, 4];
 
                             break;
                         }
@@ -749,7 +749,7 @@ namespace SteelBm
                     case "Span 5":
                         {
                             spanEnd = this.spanLength[5];
-                            spanStart = this.startEndVariable_Const[1, 2, 5];
+                            spanStart = this.startEndVariable_Const[2, 2, 5];
 
                             break;
                         }
@@ -757,7 +757,7 @@ namespace SteelBm
                     case "L Cant":
                         {
                             spanEnd = this.spanLength[6];
-                            spanStart = this.startEndVariable_Const[1, 2, 6];
+                            spanStart = this.startEndVariable_Const[2, 2, 6];
 
                             break;
                         }
@@ -765,7 +765,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[7];
 
-                            spanStart = this.startEndVariable_Const[1, 2, 7];
+                            spanStart = this.startEndVariable_Const[2, 2, 7];
                             break;
                         }
                 }
@@ -807,7 +807,7 @@ namespace SteelBm
 
         #region s3Start_Const
         /// <summary>
-        /// Same start rule as s1, applied to the s3 boxes. It also reads the shared [1, 2, n]
+        /// Same start rule as s1, applied to the s3 boxes. It reads its own [3, 2, n]
         /// entry.
         /// </summary>
         void textBox_s3Start_Const_Leave(object sender, EventArgs e)
@@ -821,7 +821,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[1];
 
-                        spanStart = this.startEndVariable_Const[1, 2, 1];
+                        spanStart = this.startEndVariable_Const[3, 2, 1];
                         break;
                     }
 
@@ -829,7 +829,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[2];
                       
-                        spanStart = this.startEndVariable_Const[1, 2, 2];
+                        spanStart = this.startEndVariable_Const[3, 2, 2];
                         break;
                     }
 
@@ -837,7 +837,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[3];
                         
-                        spanStart = this.startEndVariable_Const[1, 2, 3];
+                        spanStart = this.startEndVariable_Const[3, 2, 3];
                         break;
                     }
 
@@ -845,7 +845,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[4];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 4];
+                        spanStart = this.startEndVariable_Const[3, 2, 4];
 
                         break;
                     }
@@ -854,7 +854,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[5];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 5];
+                        spanStart = this.startEndVariable_Const[3, 2, 5];
                         break;
                     }
 
@@ -862,14 +862,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[6];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 6];
+                        spanStart = this.startEndVariable_Const[3, 2, 6];
                         break;
                     }
                 default:
                     {
                         spanEnd = this.spanLength[7];
                        
-                        spanStart = this.startEndVariable_Const[1, 2, 7];
+                        spanStart = this.startEndVariable_Const[3, 2, 7];
                         break;
                     }
             }
@@ -912,7 +912,7 @@ namespace SteelBm
                     case "Span 1":
                         {
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEndVariable_Const[1, 2, 1];
+                            spanStart = this.startEndVariable_Const[3, 2, 1];
 
                             break;
                         }
@@ -920,21 +920,21 @@ namespace SteelBm
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEndVariable_Const[1, 2, 2];
+                            spanStart = this.startEndVariable_Const[3, 2, 2];
                             break;
                         }
 
                     case "Span 3":
                         {
                             spanEnd = this.spanLength[3];
-                            spanStart = this.startEndVariable_Const[1, 2, 3];
+                            spanStart = this.startEndVariable_Const[3, 2, 3];
                             break;
                         }
 
                     case "Span 4":
                         {
                             spanEnd = this.spanLength[4];
-                            spanStart = this.startEndVariable_Const[1, 2, 4];
+                            spanStart = this.startEndVariable_Const[3, 2, 4];
 
                             break;
                         }
@@ -942,21 +942,21 @@ namespace SteelBm
                     case "Span 5":
                         {
                             spanEnd = this.spanLength[5];
-                            spanStart = this.startEndVariable_Const[1, 2, 5];
+                            spanStart = this.startEndVariable_Const[3, 2, 5];
                             break;
                         }
 
                     case "L Cant":
                         {
                             spanEnd = this.spanLength[6];
-                            spanStart = this.startEndVariable_Const[1, 2, 6];
+                            spanStart = this.startEndVariable_Const[3, 2, 6];
 
                             break;
                         }
                     default:
                         {
                             spanEnd = this.spanLength[7];
-                            spanStart = this.startEndVariable_Const[1, 2, 7];
+                            spanStart = this.startEndVariable_Const[3, 2, 7];
 
                             break;
                         }
@@ -1014,7 +1014,7 @@ namespace SteelBm
                 case "Span 1":
                     {
                         spanEnd = this.spanLength[1];
-                        // s1, s2 and s3 end handlers all compare with this same [1, 1, n] entry.
+                        // Each end handler compares with its own load's entry; s1's is [1, 1, n].
                         spanStart = this.startEndVariable_Const[1, 1, 1];
                         break;
                     }
@@ -1204,14 +1204,14 @@ namespace SteelBm
                 case "Span 1":
                     {
                         spanEnd = this.spanLength[1];
-                        spanStart = this.startEndVariable_Const[1, 1, 1];
+                        spanStart = this.startEndVariable_Const[2, 1, 1];
                         break;
                     }
 
                 case "Span 2":
                     {
                         spanEnd = this.spanLength[2];
-                        spanStart = this.startEndVariable_Const[1, 1, 2];
+                        spanStart = this.startEndVariable_Const[2, 1, 2];
 
    
                         break;
@@ -1221,14 +1221,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[3];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 3];
+                        spanStart = this.startEndVariable_Const[2, 1, 3];
                         break;
                     }
                 case "Span 4":
                     {
                         spanEnd = this.spanLength[4];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 4];
+                        spanStart = this.startEndVariable_Const[2, 1, 4];
 
                         break;
                     }
@@ -1237,7 +1237,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[5];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 5];
+                        spanStart = this.startEndVariable_Const[2, 1, 5];
 
                         break;
                     }
@@ -1246,7 +1246,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[6];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 6];
+                        spanStart = this.startEndVariable_Const[2, 1, 6];
 
                         break;
                     }
@@ -1254,7 +1254,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[7];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 7];
+                        spanStart = this.startEndVariable_Const[2, 1, 7];
                         break;
                     }
             }
@@ -1297,7 +1297,7 @@ namespace SteelBm
                     case "Span 1":
                         {
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEndVariable_Const[1, 1, 1];
+                            spanStart = this.startEndVariable_Const[2, 1, 1];
 
                             break;
                         }
@@ -1305,7 +1305,7 @@ namespace SteelBm
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEndVariable_Const[1, 1, 2];
+                            spanStart = this.startEndVariable_Const[2, 1, 2];
 
                             break;
                         }
@@ -1314,7 +1314,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[3];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 3];
+                            spanStart = this.startEndVariable_Const[2, 1, 3];
                             break;
                         }
 
@@ -1322,7 +1322,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[4];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 4];
+                            spanStart = this.startEndVariable_Const[2, 1, 4];
                             break;
                         }
 
@@ -1330,7 +1330,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[5];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 5];
+                            spanStart = this.startEndVariable_Const[2, 1, 5];
                             break;
                         }
 
@@ -1338,14 +1338,14 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[6];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 6];
+                            spanStart = this.startEndVariable_Const[2, 1, 6];
                             break;
                         }
                     default:
                         {
                             spanEnd = this.spanLength[7];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 7];
+                            spanStart = this.startEndVariable_Const[2, 1, 7];
                             break;
                         }
                 }
@@ -1400,14 +1400,14 @@ namespace SteelBm
                 case "Span 1":
                     {
                         spanEnd = this.spanLength[1];
-                        spanStart = this.startEndVariable_Const[1, 1, 1];
+                        spanStart = this.startEndVariable_Const[3, 1, 1];
                         break;
                     }
 
                 case "Span 2":
                     {
                         spanEnd = this.spanLength[2];
-                        spanStart = this.startEndVariable_Const[1, 1, 2];
+                        spanStart = this.startEndVariable_Const[3, 1, 2];
                         break;
                     }
 
@@ -1415,14 +1415,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[3];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 3];
+                        spanStart = this.startEndVariable_Const[3, 1, 3];
                         break;
                     }
                 case "Span 4":
                     {
                         spanEnd = this.spanLength[4];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 4];
+                        spanStart = this.startEndVariable_Const[3, 1, 4];
                         break;
                     }
 
@@ -1430,7 +1430,7 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[5];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 5];
+                        spanStart = this.startEndVariable_Const[3, 1, 5];
                         break;
                     }
 
@@ -1438,14 +1438,14 @@ namespace SteelBm
                     {
                         spanEnd = this.spanLength[6];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 6];
+                        spanStart = this.startEndVariable_Const[3, 1, 6];
                         break;
                     }
                 default:
                     {
                         spanEnd = this.spanLength[7];
 
-                        spanStart = this.startEndVariable_Const[1, 1, 7];
+                        spanStart = this.startEndVariable_Const[3, 1, 7];
                         break;
                     }
             }
@@ -1489,7 +1489,7 @@ namespace SteelBm
                     case "Span 1":
                         {
                             spanEnd = this.spanLength[1];
-                            spanStart = this.startEndVariable_Const[1, 1, 1];
+                            spanStart = this.startEndVariable_Const[3, 1, 1];
 
                             break;
                         }
@@ -1497,7 +1497,7 @@ namespace SteelBm
                     case "Span 2":
                         {
                             spanEnd = this.spanLength[2];
-                            spanStart = this.startEndVariable_Const[1, 1, 2];
+                            spanStart = this.startEndVariable_Const[3, 1, 2];
 
                             break;
                         }
@@ -1505,7 +1505,7 @@ namespace SteelBm
                     case "Span 3":
                         {
                             spanEnd = this.spanLength[3];
-                            spanStart = this.startEndVariable_Const[1, 1, 3];
+                            spanStart = this.startEndVariable_Const[3, 1, 3];
                             
                             break;
                         }
@@ -1513,7 +1513,7 @@ namespace SteelBm
                     case "Span 4":
                         {
                             spanEnd = this.spanLength[4];
-                            spanStart = this.startEndVariable_Const[1, 1, 4];
+                            spanStart = this.startEndVariable_Const[3, 1, 4];
 
                             break;
                         }
@@ -1521,7 +1521,7 @@ namespace SteelBm
                     case "Span 5":
                         {
                             spanEnd = this.spanLength[5];
-                            spanStart = this.startEndVariable_Const[1, 1, 5];
+                            spanStart = this.startEndVariable_Const[3, 1, 5];
 
                             break;
                         }
@@ -1529,7 +1529,7 @@ namespace SteelBm
                     case "L Cant":
                         {
                             spanEnd = this.spanLength[6];
-                            spanStart = this.startEndVariable_Const[1, 1, 6];
+                            spanStart = this.startEndVariable_Const[3, 1, 6];
 
                             break;
                         }
@@ -1537,7 +1537,7 @@ namespace SteelBm
                         {
                             spanEnd = this.spanLength[7];
 
-                            spanStart = this.startEndVariable_Const[1, 1, 7];
+                            spanStart = this.startEndVariable_Const[3, 1, 7];
                             break;
                         }
                 }
