@@ -30,10 +30,10 @@ namespace SteelBm
             // is drawn larger than the 8.25 pt text.
             Font font = new Font("Wingdings", (float)(1152 / this.currentDPI));
             Font underline = new Font("Microsoft Sans Serif", (float)(792d / (double)this.currentDPI), FontStyle.Underline);
-            // Despite its name, this format centres text horizontally about the given x. The
+            // This format centres text horizontally about the given x. The
             // section headings use it to centre on the underline below them.
-            StringFormat right = new StringFormat();
-            right.Alignment = StringAlignment.Center;
+            StringFormat centered = new StringFormat();
+            centered.Alignment = StringAlignment.Center;
             // Right-aligns text so that its end sits on the given x. All number columns use it, so
             // their decimal points line up.
             StringFormat far = new StringFormat();
@@ -42,7 +42,7 @@ namespace SteelBm
             Graphics graph2 = this.panel2.CreateGraphics();
             graph4.Clear(Color.White);
             graph2.Clear(Color.White);
-            graph4.DrawString("GEOMETRY", bold, Brushes.Green, 140f, 20f, right);
+            graph4.DrawString("GEOMETRY", bold, Brushes.Green, 140f, 20f, centered);
             graph4.DrawLine(Pens.Black, new Point(20, 35), new Point(260, 35));
             graph4.DrawLine(Pens.Black, new Point(20, 37), new Point(260, 37));
             graph4.DrawString("Beam Designation  .............", regular, Brushes.Black, 20f, 40f);
@@ -58,14 +58,14 @@ namespace SteelBm
             // every redraw.
             this.graphImage6c = this.Graph6c();
             graph4.DrawEllipse(this.cir, 310, 71, 16, 16);
-            graph4.DrawString("1", regular, Brushes.Black, 318f, 73f, right);
+            graph4.DrawString("1", regular, Brushes.Black, 318f, 73f, centered);
             // A beam with numberOfSupports supports has numberOfSupports - 1 spans, indexed from
             // 1. Span n is shown only when there are at least n + 1 supports; otherwise the row
             // reads N.A.
             graph4.DrawString(this.spanLength[1].ToString("F2"), regular, Brushes.Blue, 375f, 73f, far);
             graph4.DrawString(this.feet, regular, Brushes.Black, 388f, 73f);
             graph4.DrawEllipse(this.cir, 310, 93, 16, 16);
-            graph4.DrawString("2", regular, Brushes.Black, 318f, 95f, right);
+            graph4.DrawString("2", regular, Brushes.Black, 318f, 95f, centered);
             if (this.numberOfSupports < 3)
             {
                 graph4.DrawString("N.A.", regular, Brushes.Black, 375f, 95f, far);
@@ -76,7 +76,7 @@ namespace SteelBm
                 graph4.DrawString(this.feet, regular, Brushes.Black, 388f, 95f);
             }
             graph4.DrawEllipse(this.cir, 310, 115, 16, 16);
-            graph4.DrawString("3", regular, Brushes.Black, 318f, 117f, right);
+            graph4.DrawString("3", regular, Brushes.Black, 318f, 117f, centered);
             if (this.numberOfSupports < 4)
             {
                 graph4.DrawString("N.A.", regular, Brushes.Black, 375f, 117f, far);
@@ -87,7 +87,7 @@ namespace SteelBm
                 graph4.DrawString(this.feet, regular, Brushes.Black, 388f, 117f);
             }
             graph4.DrawEllipse(this.cir, 310, 137, 16, 16);
-            graph4.DrawString("4", regular, Brushes.Black, 318f, 139f, right);
+            graph4.DrawString("4", regular, Brushes.Black, 318f, 139f, centered);
             if (this.numberOfSupports < 5)
             {
                 graph4.DrawString("N.A.", regular, Brushes.Black, 375f, 139f, far);
@@ -98,7 +98,7 @@ namespace SteelBm
                 graph4.DrawString(this.feet, regular, Brushes.Black, 388f, 139f);
             }
             graph4.DrawEllipse(this.cir, 310, 159, 16, 16);
-            graph4.DrawString("5", regular, Brushes.Black, 318f, 161f, right);
+            graph4.DrawString("5", regular, Brushes.Black, 318f, 161f, centered);
             if (this.numberOfSupports < 6)
             {
                 graph4.DrawString("N.A.", regular, Brushes.Black, 375f, 161f, far);
@@ -187,7 +187,7 @@ namespace SteelBm
             // and later, so y 1000 draws at 240.
             graph4.ResetTransform();
             graph4.TranslateTransform(0f, -760f);
-            graph4.DrawString("DEFLECTIONS", bold, Brushes.Green, 140f, 1000f, right);
+            graph4.DrawString("DEFLECTIONS", bold, Brushes.Green, 140f, 1000f, centered);
             graph4.DrawLine(Pens.Black, new Point(20, 1015), new Point(260, 1015));
             graph4.DrawLine(Pens.Black, new Point(20, 1017), new Point(260, 1017));
             // Exact floating-point equality. The Direct Analysis note appears only when
@@ -287,11 +287,11 @@ namespace SteelBm
                 // The summary warns if any one of the four rows fails.
                 if (this.ratio_delta_CL[this.k_delta_CL_controls] > 1.0 || this.ratio_delta_CD_CL[this.k_delta_CD_CL_controls] > 1.0 || this.ratio_delta_L[this.k_delta_L_controls] > 1.0 || this.ratio_delta_D_L[this.k_delta_D_L_controls] > 1.0)
                 {
-                    graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 1160f, right);
+                    graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 1160f, centered);
                 }
                 else
                 {
-                    graph4.DrawString("DEFLECTION DESIGN IS OK", italic, Brushes.Red, 140f, 1160f, right);
+                    graph4.DrawString("DEFLECTION DESIGN IS OK", italic, Brushes.Red, 140f, 1160f, centered);
                 }
             }
             else
@@ -324,11 +324,11 @@ namespace SteelBm
                 }
                 if (this.ratio_delta_CD_CL[this.k_delta_CD_CL_controls] > 1.0 || this.ratio_delta_D_L[this.k_delta_D_L_controls] > 1.0)
                 {
-                    graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 1120f, right);
+                    graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 1120f, centered);
                 }
                 else
                 {
-                    graph4.DrawString("DEFLECTION DESIGN IS OK", italic, Brushes.Red, 140f, 1120f, right);
+                    graph4.DrawString("DEFLECTION DESIGN IS OK", italic, Brushes.Red, 140f, 1120f, centered);
                 }
                 // The pre-combined table is two rows (40 units) shorter, so every later panel4
                 // section moves up by 40 to avoid leaving a gap.
@@ -338,7 +338,7 @@ namespace SteelBm
             // one. The shear heading at y 400 therefore lands at 460 or 420, just under the
             // deflection summary.
             graph4.TranslateTransform(0f, 800f);
-            graph4.DrawString("DESIGN FOR SHEAR", bold, Brushes.Green, 140f, 400f, right);
+            graph4.DrawString("DESIGN FOR SHEAR", bold, Brushes.Green, 140f, 400f, centered);
             graph4.DrawLine(Pens.Black, new Point(20, 415), new Point(260, 415));
             graph4.DrawLine(Pens.Black, new Point(20, 417), new Point(260, 417));
             // Cv is listed only for codes other than CSA S16-19. Under CSA the row is omitted and
@@ -404,18 +404,18 @@ namespace SteelBm
             graph4.DrawString(this.Vy_ratio.ToString("F2"), regular, Brushes.Black, 235f, 480f, far);
             if (this.Vy_ratio > 1.0)
             {
-                graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 500f, right);
+                graph4.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 140f, 500f, centered);
             }
             else
             {
-                graph4.DrawString("SHEAR DESIGN IS OK", italic, Brushes.Red, 140f, 500f, right);
+                graph4.DrawString("SHEAR DESIGN IS OK", italic, Brushes.Red, 140f, 500f, centered);
             }
             graph4.DrawString(this.kip, regular, Brushes.Black, 230f, 440f);
             graph4.DrawString(this.kip, regular, Brushes.Black, 230f, 460f);
             // panel2 is written in x 300..540 and y 640 coordinates. This shift puts x 300 at 0
             // and y 640 at 20.
             graph2.TranslateTransform(-300f, -620f);
-            graph2.DrawString("SLAB AND DECK", bold, Brushes.Green, 420f, 640f, right);
+            graph2.DrawString("SLAB AND DECK", bold, Brushes.Green, 420f, 640f, centered);
             graph2.DrawLine(Pens.Black, new Point(300, 655), new Point(540, 655));
             graph2.DrawLine(Pens.Black, new Point(300, 657), new Point(540, 657));
             graph2.DrawString("Overall Slab Thickness  .......", regular, Brushes.Black, 300f, 660f);
@@ -518,7 +518,7 @@ namespace SteelBm
             }
             // Net y offset becomes -260, so the flexure heading at 380 lands at 120.
             graph2.TranslateTransform(0f, 360f);
-            graph2.DrawString("FLEXURE (NON-COMPOSITE)", bold, Brushes.Green, 420f, 380f, right);
+            graph2.DrawString("FLEXURE (NON-COMPOSITE)", bold, Brushes.Green, 420f, 380f, centered);
             graph2.DrawLine(Pens.Black, new Point(300, 395), new Point(540, 395));
             graph2.DrawLine(Pens.Black, new Point(300, 397), new Point(540, 397));
             // The bracing line shows the input mode when it is Continuous, Unbraced or Spacing.
@@ -659,18 +659,18 @@ namespace SteelBm
             // is above 1.0.
             if (this.Mx_ratio_Const > 1.0 || this.Mx_ratio > 1.0)
             {
-                graph2.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 420f, 500f, right);
+                graph2.DrawString("WARNING: DESIGN RATIO IS > 1.0", italic, Brushes.Red, 420f, 500f, centered);
             }
             else
             {
-                graph2.DrawString("FLEXURE DESIGN IS OK", italic, Brushes.Red, 420f, 500f, right);
+                graph2.DrawString("FLEXURE DESIGN IS OK", italic, Brushes.Red, 420f, 500f, centered);
             }
             // Net y offset becomes -200, so the composite heading at 640 lands at 440, just under
             // the flexure summary at 400.
             graph2.TranslateTransform(0f, -100f);
             if (this.composite == "y")
             {
-                graph2.DrawString("FLEXURE (COMPOSITE)", bold, Brushes.Green, 420f, 640f, right);
+                graph2.DrawString("FLEXURE (COMPOSITE)", bold, Brushes.Green, 420f, 640f, centered);
                 graph2.DrawLine(Pens.Black, new Point(300, 655), new Point(540, 655));
                 graph2.DrawLine(Pens.Black, new Point(300, 657), new Point(540, 657));
                 // The composite rows are written starting at 700. After this shift they draw at
@@ -723,11 +723,11 @@ namespace SteelBm
                     // stud length bounds, or too few studs.
                     if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < (double)this.deckHeight + 1.5 || this.studLength > (double)this.slabThick - 0.5 || (double)this.studNumber[this.k_Pos] < this.studNumberMin)
                     {
-                        graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, right);
+                        graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
                     else
                     {
-                        graph2.DrawString("COMPOSITE DESIGN IS OK", italic, Brushes.Red, 420f, 820f, right);
+                        graph2.DrawString("COMPOSITE DESIGN IS OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
                 }
                 else
@@ -744,11 +744,11 @@ namespace SteelBm
                     }
                     if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < (double)this.deckHeight + 3.81 || this.studLength > (double)this.slabThick - 1.27 || (double)this.studNumber[this.k_Pos] < this.studNumberMin)
                     {
-                        graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, right);
+                        graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
                     else
                     {
-                        graph2.DrawString("COMPOSITE DESIGN IS OK", italic, Brushes.Red, 420f, 820f, right);
+                        graph2.DrawString("COMPOSITE DESIGN IS OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
                 }
                 if ((double)this.studNumber[this.k_Pos] < this.studNumberMin)
@@ -776,7 +776,7 @@ namespace SteelBm
             // Design codes are written in x 100..340 and y 660 coordinates. Horizontally, x 100
             // lands at 0. Vertically, y 660 lands at 720 when composite and at 460 when not.
             graph2.TranslateTransform(200f, 300f);
-            graph2.DrawString("DESIGN CODES", bold, Brushes.Green, 220f, 660f, right);
+            graph2.DrawString("DESIGN CODES", bold, Brushes.Green, 220f, 660f, centered);
             graph2.DrawLine(Pens.Black, new Point(100, 675), new Point(340, 675));
             graph2.DrawLine(Pens.Black, new Point(100, 677), new Point(340, 677));
             graph2.DrawString("Steel Design  ..................", regular, Brushes.Black, 100f, 680f);
