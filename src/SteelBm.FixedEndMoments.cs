@@ -79,35 +79,35 @@ namespace SteelBm
                                 // asks for the start-end result, and spanLength asks for the
                                 // far-end result.
                                 analysis.FixedFixed(0.0, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd[numOfBeams, 1, spanCount]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += analysis.V;
+                                Vi[1, combinedLoad, spanCount] += analysis.V;
                                 // The start-end moment is stored with its sign flipped relative to
                                 // the far end. The signs must match the self-weight terms below,
                                 // where the start end gets +wL²/12 and the far end gets -wL²/12.
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += -analysis.M;
+                                FEM[1, combinedLoad, spanCount] += -analysis.M;
                                 analysis.FixedFixed(0.0, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd[numOfBeams, 2, spanCount]);
                                 // This subtracts the tail beyond the load's end position. If the
                                 // start and end positions are equal, the two calls cancel and the
                                 // beam adds nothing.
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] -= -analysis.M;
+                                Vi[1, combinedLoad, spanCount] -= analysis.V;
+                                FEM[1, combinedLoad, spanCount] -= -analysis.M;
                                 // Same pair of calls as above, evaluated at x = spanLength for the
                                 // far end. Its moment is stored without the sign flip.
                                 analysis.FixedFixed(spanLength[spanCount], tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd[numOfBeams, 1, spanCount]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += analysis.M;
+                                Vi[2, combinedLoad, spanCount] += analysis.V;
+                                FEM[2, combinedLoad, spanCount] += analysis.M;
                                 analysis.FixedFixed(spanLength[spanCount], tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth[numOfBeams, spanCount] * uniform[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd[numOfBeams, 2, spanCount]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] -= analysis.M;
+                                Vi[2, combinedLoad, spanCount] -= analysis.V;
+                                FEM[2, combinedLoad, spanCount] -= analysis.M;
                                 numOfBeams = checked(numOfBeams + 1);
                             }
                             // Self-weight acts over the full span as a fixed-fixed uniform load,
                             // with moments ±wL²/12 and end shears ±wL/2. For example, w_SW = 0.05
                             // and L = 20 give moments of ±1.667 and shears of ±0.5. It is added
                             // once per load case, after all six beams.
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += -w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += -w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
+                            FEM[1, combinedLoad, spanCount] += w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
+                            FEM[2, combinedLoad, spanCount] += -w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
+                            Vi[1, combinedLoad, spanCount] += w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
+                            Vi[2, combinedLoad, spanCount] += -w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
                             combinedLoad = checked(combinedLoad + 1);
                         }
 
@@ -122,25 +122,25 @@ namespace SteelBm
                                 // Same start-minus-end construction as cases 1 to 6, using the
                                 // _Const tributary width, load and positions.
                                 analysis.FixedFixed(0.0, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd_Const[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd_Const[numOfBeams, 1, spanCount]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += -analysis.M;
+                                Vi[1, combinedLoad, spanCount] += analysis.V;
+                                FEM[1, combinedLoad, spanCount] += -analysis.M;
                                 analysis.FixedFixed(0.0, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd_Const[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd_Const[numOfBeams, 2, spanCount]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] -= -analysis.M;
+                                Vi[1, combinedLoad, spanCount] -= analysis.V;
+                                FEM[1, combinedLoad, spanCount] -= -analysis.M;
                                 analysis.FixedFixed(spanLength[spanCount], tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd_Const[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd_Const[numOfBeams, 1, spanCount]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += analysis.M;
+                                Vi[2, combinedLoad, spanCount] += analysis.V;
+                                FEM[2, combinedLoad, spanCount] += analysis.M;
                                 analysis.FixedFixed(spanLength[spanCount], tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, tribWidth_Const[numOfBeams, spanCount] * uniform_Const[numOfBeams, combinedLoad, spanCount] / psfDivider, startEnd_Const[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd_Const[numOfBeams, 2, spanCount]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] -= analysis.M;
+                                Vi[2, combinedLoad, spanCount] -= analysis.V;
+                                FEM[2, combinedLoad, spanCount] -= analysis.M;
                                 numOfBeams = checked(numOfBeams + 1);
                             }
                             // Self-weight is indexed by the case number, so w_SW must have entries
                             // for 7 and 8 as well.
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += -w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, spanCount] += w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, spanCount] += -w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
+                            FEM[1, combinedLoad, spanCount] += w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
+                            FEM[2, combinedLoad, spanCount] += -w_SW[combinedLoad] * Math.Pow(spanLength[spanCount], 2.0) / 12.0;
+                            Vi[1, combinedLoad, spanCount] += w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
+                            Vi[2, combinedLoad, spanCount] += -w_SW[combinedLoad] * spanLength[spanCount] / 2.0;
                             combinedLoad = checked(combinedLoad + 1);
                         }
                     }
@@ -164,11 +164,11 @@ namespace SteelBm
                             Vi[1, 9, spanCount] -= analysis.V;
                             FEM[1, 9, spanCount] -= -analysis.M;
                             analysis.FixedFixed(spanLength[spanCount], tribWidth_Precomb[numOfBeams, spanCount] * uniform_Precomb[numOfBeams, spanCount] / psfDivider, tribWidth_Precomb[numOfBeams, spanCount] * uniform_Precomb[numOfBeams, spanCount] / psfDivider, startEnd_Precomb[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd_Precomb[numOfBeams, 1, spanCount]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, spanCount] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, spanCount] += analysis.M;
+                            Vi[2, 9, spanCount] += analysis.V;
+                            FEM[2, 9, spanCount] += analysis.M;
                             analysis.FixedFixed(spanLength[spanCount], tribWidth_Precomb[numOfBeams, spanCount] * uniform_Precomb[numOfBeams, spanCount] / psfDivider, tribWidth_Precomb[numOfBeams, spanCount] * uniform_Precomb[numOfBeams, spanCount] / psfDivider, startEnd_Precomb[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd_Precomb[numOfBeams, 2, spanCount]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, spanCount] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, spanCount] -= analysis.M;
+                            Vi[2, 9, spanCount] -= analysis.V;
+                            FEM[2, 9, spanCount] -= analysis.M;
                             // The _Const precombined loads go to case 10 using the same four calls
                             // as case 9.
                             analysis.FixedFixed(0.0, tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, startEnd_Precomb_Const[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd_Precomb_Const[numOfBeams, 1, spanCount]);
@@ -178,11 +178,11 @@ namespace SteelBm
                             Vi[1, 10, spanCount] -= analysis.V;
                             FEM[1, 10, spanCount] -= -analysis.M;
                             analysis.FixedFixed(spanLength[spanCount], tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, startEnd_Precomb_Const[numOfBeams, 1, spanCount], spanLength[spanCount] - startEnd_Precomb_Const[numOfBeams, 1, spanCount]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, spanCount] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, spanCount] += analysis.M;
+                            Vi[2, 10, spanCount] += analysis.V;
+                            FEM[2, 10, spanCount] += analysis.M;
                             analysis.FixedFixed(spanLength[spanCount], tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, tribWidth_Precomb_Const[numOfBeams, spanCount] * uniform_Precomb_Const[numOfBeams, spanCount] / psfDivider, startEnd_Precomb_Const[numOfBeams, 2, spanCount], spanLength[spanCount] - startEnd_Precomb_Const[numOfBeams, 2, spanCount]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, spanCount] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, spanCount] -= analysis.M;
+                            Vi[2, 10, spanCount] -= analysis.V;
+                            FEM[2, 10, spanCount] -= analysis.M;
                             numOfBeams = checked(numOfBeams + 1);
                         }
                     }
@@ -226,19 +226,19 @@ namespace SteelBm
                                 // the linear load between the two positions. This only works
                                 // because both use the extrapolated slopedLoad.
                                 analysis.FixedFixed(0.0, tribWidthVariable[beam, span] * variable[beam, 1, combinedLoad, span] / psfDivider, tribWidthVariable[beam, span] * slopedLoad, startEndVariable[beam, 1, span], spanLength[span] - startEndVariable[beam, 1, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.M;
+                                Vi[1, combinedLoad, span] += analysis.V;
+                                FEM[1, combinedLoad, span] += -analysis.M;
                                 // The subtracted trapezoid starts at the end-position intensity
                                 // and runs to slopedLoad, which is the tail beyond the load.
                                 analysis.FixedFixed(0.0, tribWidthVariable[beam, span] * variable[beam, 2, combinedLoad, span] / psfDivider, tribWidthVariable[beam, span] * slopedLoad, startEndVariable[beam, 2, span], spanLength[span] - startEndVariable[beam, 2, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] -= -analysis.M;
+                                Vi[1, combinedLoad, span] -= analysis.V;
+                                FEM[1, combinedLoad, span] -= -analysis.M;
                                 analysis.FixedFixed(spanLength[span], tribWidthVariable[beam, span] * variable[beam, 1, combinedLoad, span] / psfDivider, tribWidthVariable[beam, span] * slopedLoad, startEndVariable[beam, 1, span], spanLength[span] - startEndVariable[beam, 1, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.M;
+                                Vi[2, combinedLoad, span] += analysis.V;
+                                FEM[2, combinedLoad, span] += analysis.M;
                                 analysis.FixedFixed(spanLength[span], tribWidthVariable[beam, span] * variable[beam, 2, combinedLoad, span] / psfDivider, tribWidthVariable[beam, span] * slopedLoad, startEndVariable[beam, 2, span], spanLength[span] - startEndVariable[beam, 2, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] -= analysis.M;
+                                Vi[2, combinedLoad, span] -= analysis.V;
+                                FEM[2, combinedLoad, span] -= analysis.M;
                                 beam = checked(beam + 1);
                             }
                             combinedLoad = checked(combinedLoad + 1);
@@ -257,17 +257,17 @@ namespace SteelBm
                                 double slope = (variable_Const[beam, 2, combinedLoad, span] / psfDivider - variable_Const[beam, 1, combinedLoad, span] / psfDivider) / Math.Max(0.1, startEndVariable_Const[beam, 2, span] - startEndVariable_Const[beam, 1, span]);
                                 double slopedLoad = variable_Const[beam, 2, combinedLoad, span] / psfDivider + slope * (spanLength[span] - startEndVariable_Const[beam, 2, span]);
                                 analysis.FixedFixed(0.0, tribWidthVariable_Const[beam, span] * variable_Const[beam, 1, combinedLoad, span] / psfDivider, tribWidthVariable_Const[beam, span] * slopedLoad, startEndVariable_Const[beam, 1, span], spanLength[span] - startEndVariable_Const[beam, 1, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.M;
+                                Vi[1, combinedLoad, span] += analysis.V;
+                                FEM[1, combinedLoad, span] += -analysis.M;
                                 analysis.FixedFixed(0.0, tribWidthVariable_Const[beam, span] * variable_Const[beam, 2, combinedLoad, span] / psfDivider, tribWidthVariable_Const[beam, span] * slopedLoad, startEndVariable_Const[beam, 2, span], spanLength[span] - startEndVariable_Const[beam, 2, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] -= -analysis.M;
+                                Vi[1, combinedLoad, span] -= analysis.V;
+                                FEM[1, combinedLoad, span] -= -analysis.M;
                                 analysis.FixedFixed(spanLength[span], tribWidthVariable_Const[beam, span] * variable_Const[beam, 1, combinedLoad, span] / psfDivider, tribWidthVariable_Const[beam, span] * slopedLoad, startEndVariable_Const[beam, 1, span], spanLength[span] - startEndVariable_Const[beam, 1, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.M;
+                                Vi[2, combinedLoad, span] += analysis.V;
+                                FEM[2, combinedLoad, span] += analysis.M;
                                 analysis.FixedFixed(spanLength[span], tribWidthVariable_Const[beam, span] * variable_Const[beam, 2, combinedLoad, span] / psfDivider, tribWidthVariable_Const[beam, span] * slopedLoad, startEndVariable_Const[beam, 2, span], spanLength[span] - startEndVariable_Const[beam, 2, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] -= analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] -= analysis.M;
+                                Vi[2, combinedLoad, span] -= analysis.V;
+                                FEM[2, combinedLoad, span] -= analysis.M;
                                 beam = checked(beam + 1);
                             }
                             combinedLoad = checked(combinedLoad + 1);
@@ -291,11 +291,11 @@ namespace SteelBm
                             Vi[1, 9, span] -= analysis.V;
                             FEM[1, 9, span] -= -analysis.M;
                             analysis.FixedFixed(spanLength[span], tribWidthVariable_Precomb[beam, span] * variable_Precomb[beam, 1, span] / psfDivider, tribWidthVariable_Precomb[beam, span] * slopedLoad, startEndVariable_Precomb[beam, 1, span], spanLength[span] - startEndVariable_Precomb[beam, 1, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, span] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, span] += analysis.M;
+                            Vi[2, 9, span] += analysis.V;
+                            FEM[2, 9, span] += analysis.M;
                             analysis.FixedFixed(spanLength[span], tribWidthVariable_Precomb[beam, span] * variable_Precomb[beam, 2, span] / psfDivider, tribWidthVariable_Precomb[beam, span] * slopedLoad, startEndVariable_Precomb[beam, 2, span], spanLength[span] - startEndVariable_Precomb[beam, 2, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, span] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, span] -= analysis.M;
+                            Vi[2, 9, span] -= analysis.V;
+                            FEM[2, 9, span] -= analysis.M;
                             // The variables are reassigned for the _Const data. The case-9 values
                             // must not be reused for case 10.
                             slope = (variable_Precomb_Const[beam, 2, span] / psfDivider - variable_Precomb_Const[beam, 1, span] / psfDivider) / Math.Max(0.1, startEndVariable_Precomb_Const[beam, 2, span] - startEndVariable_Precomb_Const[beam, 1, span]);
@@ -307,11 +307,11 @@ namespace SteelBm
                             Vi[1, 10, span] -= analysis.V;
                             FEM[1, 10, span] -= -analysis.M;
                             analysis.FixedFixed(spanLength[span], tribWidthVariable_Precomb_Const[beam, span] * variable_Precomb_Const[beam, 1, span] / psfDivider, tribWidthVariable_Precomb_Const[beam, span] * slopedLoad, startEndVariable_Precomb_Const[beam, 1, span], spanLength[span] - startEndVariable_Precomb_Const[beam, 1, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, span] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, span] += analysis.M;
+                            Vi[2, 10, span] += analysis.V;
+                            FEM[2, 10, span] += analysis.M;
                             analysis.FixedFixed(spanLength[span], tribWidthVariable_Precomb_Const[beam, span] * variable_Precomb_Const[beam, 2, span] / psfDivider, tribWidthVariable_Precomb_Const[beam, span] * slopedLoad, startEndVariable_Precomb_Const[beam, 2, span], spanLength[span] - startEndVariable_Precomb_Const[beam, 2, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, span] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, span] -= analysis.M;
+                            Vi[2, 10, span] -= analysis.V;
+                            FEM[2, 10, span] -= analysis.M;
                             beam = checked(beam + 1);
                         }
                     }
@@ -342,12 +342,12 @@ namespace SteelBm
                                 // Start-end moment is P·a·b²/L² and far-end moment is -P·a²·b/L²,
                                 // with b = L − a. Example: P = 10, a = 5, L = 20 gives
                                 // 10·5·225/400 = 28.125 and −10·25·15/400 = −9.375.
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += concentrated[beam, combinedLoad, span] * dist[beam, span] * Math.Pow(spanLength[span] - dist[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += -concentrated[beam, combinedLoad, span] * Math.Pow(dist[beam, span], 2.0) * (spanLength[span] - dist[beam, span]) / Math.Pow(spanLength[span], 2.0);
+                                FEM[1, combinedLoad, span] += concentrated[beam, combinedLoad, span] * dist[beam, span] * Math.Pow(spanLength[span] - dist[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
+                                FEM[2, combinedLoad, span] += -concentrated[beam, combinedLoad, span] * Math.Pow(dist[beam, span], 2.0) * (spanLength[span] - dist[beam, span]) / Math.Pow(spanLength[span], 2.0);
                                 // The shears are the simple-beam reactions P·b/L at the start and
                                 // −P·a/L at the far end. The same example gives 7.5 and −2.5.
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += concentrated[beam, combinedLoad, span] * (spanLength[span] - dist[beam, span]) / spanLength[span];
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += -concentrated[beam, combinedLoad, span] * dist[beam, span] / spanLength[span];
+                                Vi[1, combinedLoad, span] += concentrated[beam, combinedLoad, span] * (spanLength[span] - dist[beam, span]) / spanLength[span];
+                                Vi[2, combinedLoad, span] += -concentrated[beam, combinedLoad, span] * dist[beam, span] / spanLength[span];
                                 combinedLoad = checked(combinedLoad + 1);
                             }
 
@@ -357,10 +357,10 @@ namespace SteelBm
                             {
                                 // Cases 7 and 8 use the _Const magnitudes and the _Const
                                 // distances.
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += concentrated_Const[beam, combinedLoad, span] * dist_Const[beam, span] * Math.Pow(spanLength[span] - dist_Const[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += -concentrated_Const[beam, combinedLoad, span] * Math.Pow(dist_Const[beam, span], 2.0) * (spanLength[span] - dist_Const[beam, span]) / Math.Pow(spanLength[span], 2.0);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += concentrated_Const[beam, combinedLoad, span] * (spanLength[span] - dist_Const[beam, span]) / spanLength[span];
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += -concentrated_Const[beam, combinedLoad, span] * dist_Const[beam, span] / spanLength[span];
+                                FEM[1, combinedLoad, span] += concentrated_Const[beam, combinedLoad, span] * dist_Const[beam, span] * Math.Pow(spanLength[span] - dist_Const[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
+                                FEM[2, combinedLoad, span] += -concentrated_Const[beam, combinedLoad, span] * Math.Pow(dist_Const[beam, span], 2.0) * (spanLength[span] - dist_Const[beam, span]) / Math.Pow(spanLength[span], 2.0);
+                                Vi[1, combinedLoad, span] += concentrated_Const[beam, combinedLoad, span] * (spanLength[span] - dist_Const[beam, span]) / spanLength[span];
+                                Vi[2, combinedLoad, span] += -concentrated_Const[beam, combinedLoad, span] * dist_Const[beam, span] / spanLength[span];
                                 combinedLoad = checked(combinedLoad + 1);
                             }
                         }
@@ -368,13 +368,13 @@ namespace SteelBm
                         {
                             // Concentrated precombined
                             FEM[1, 9, span] += concentrated_Precomb[beam, span] * dist_Precomb[beam, span] * Math.Pow(spanLength[span] - dist_Precomb[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, span] += -concentrated_Precomb[beam, span] * Math.Pow(dist_Precomb[beam, span], 2.0) * (spanLength[span] - dist_Precomb[beam, span]) / Math.Pow(spanLength[span], 2.0);
-                            Vi[(int)checked((long)Math.Round(1.0)), 9, span] += concentrated_Precomb[beam, span] * (spanLength[span] - dist_Precomb[beam, span]) / spanLength[span];
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, span] += -concentrated_Precomb[beam, span] * dist_Precomb[beam, span] / spanLength[span];
+                            FEM[2, 9, span] += -concentrated_Precomb[beam, span] * Math.Pow(dist_Precomb[beam, span], 2.0) * (spanLength[span] - dist_Precomb[beam, span]) / Math.Pow(spanLength[span], 2.0);
+                            Vi[1, 9, span] += concentrated_Precomb[beam, span] * (spanLength[span] - dist_Precomb[beam, span]) / spanLength[span];
+                            Vi[2, 9, span] += -concentrated_Precomb[beam, span] * dist_Precomb[beam, span] / spanLength[span];
                             FEM[1, 10, span] += concentrated_Precomb_Const[beam, span] * dist_Precomb_Const[beam, span] * Math.Pow(spanLength[span] - dist_Precomb_Const[beam, span], 2.0) / Math.Pow(spanLength[span], 2.0);
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, span] += -concentrated_Precomb_Const[beam, span] * Math.Pow(dist_Precomb_Const[beam, span], 2.0) * (spanLength[span] - dist_Precomb_Const[beam, span]) / Math.Pow(spanLength[span], 2.0);
-                            Vi[(int)checked((long)Math.Round(1.0)), 10, span] += concentrated_Precomb_Const[beam, span] * (spanLength[span] - dist_Precomb_Const[beam, span]) / spanLength[span];
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, span] += -concentrated_Precomb_Const[beam, span] * dist_Precomb_Const[beam, span] / spanLength[span];
+                            FEM[2, 10, span] += -concentrated_Precomb_Const[beam, span] * Math.Pow(dist_Precomb_Const[beam, span], 2.0) * (spanLength[span] - dist_Precomb_Const[beam, span]) / Math.Pow(spanLength[span], 2.0);
+                            Vi[1, 10, span] += concentrated_Precomb_Const[beam, span] * (spanLength[span] - dist_Precomb_Const[beam, span]) / spanLength[span];
+                            Vi[2, 10, span] += -concentrated_Precomb_Const[beam, span] * dist_Precomb_Const[beam, span] / spanLength[span];
                         }
                         beam = checked(beam + 1);
                     }
@@ -405,11 +405,11 @@ namespace SteelBm
                                 // differs from the force loads, where only the start moment is
                                 // negated.
                                 analysis.FixedFixedM(0.0, moment[beam, combinedLoad, span], distMoment[beam, span], spanLength[span] - distMoment[beam, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.M;
+                                Vi[1, combinedLoad, span] += -analysis.V;
+                                FEM[1, combinedLoad, span] += -analysis.M;
                                 analysis.FixedFixedM(spanLength[span], moment[beam, combinedLoad, span], distMoment[beam, span], spanLength[span] - distMoment[beam, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.M;
+                                Vi[2, combinedLoad, span] += analysis.V;
+                                FEM[2, combinedLoad, span] += analysis.M;
                                 combinedLoad = checked(combinedLoad + 1);
                             }
 
@@ -418,11 +418,11 @@ namespace SteelBm
                             while (combinedLoad <= 8)
                             {
                                 analysis.FixedFixedM(0.0, moment_Const[beam, combinedLoad, span], distMoment_Const[beam, span], spanLength[span] - distMoment_Const[beam, span]);
-                                Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.V;
-                                FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, span] += -analysis.M;
+                                Vi[1, combinedLoad, span] += -analysis.V;
+                                FEM[1, combinedLoad, span] += -analysis.M;
                                 analysis.FixedFixedM(spanLength[span], moment_Const[beam, combinedLoad, span], distMoment_Const[beam, span], spanLength[span] - distMoment_Const[beam, span]);
-                                Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.V;
-                                FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, span] += analysis.M;
+                                Vi[2, combinedLoad, span] += analysis.V;
+                                FEM[2, combinedLoad, span] += analysis.M;
                                 combinedLoad = checked(combinedLoad + 1);
                             }
                         }
@@ -433,14 +433,14 @@ namespace SteelBm
                             Vi[1, 9, span] += -analysis.V;
                             FEM[1, 9, span] += -analysis.M;
                             analysis.FixedFixedM(spanLength[span], moment_Precomb[beam, span], distMoment_Precomb[beam, span], spanLength[span] - distMoment_Precomb[beam, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 9, span] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 9, span] += analysis.M;
+                            Vi[2, 9, span] += analysis.V;
+                            FEM[2, 9, span] += analysis.M;
                             analysis.FixedFixedM(0.0, moment_Precomb_Const[beam, span], distMoment_Precomb_Const[beam, span], spanLength[span] - distMoment_Precomb_Const[beam, span]);
                             Vi[1, 10, span] += -analysis.V;
                             FEM[1, 10, span] += -analysis.M;
                             analysis.FixedFixedM(spanLength[span], moment_Precomb_Const[beam, span], distMoment_Precomb_Const[beam, span], spanLength[span] - distMoment_Precomb_Const[beam, span]);
-                            Vi[(int)checked((long)Math.Round(2.0)), 10, span] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), 10, span] += analysis.M;
+                            Vi[2, 10, span] += analysis.V;
+                            FEM[2, 10, span] += analysis.M;
                         }
                         beam = checked(beam + 1);
                     }
@@ -469,25 +469,25 @@ namespace SteelBm
                             // zero or more when the centroid lies beyond the cantilever length.
                             // Example: w = 0.2, positions 1 to 3, length 5 gives 0.2·2·(5 − 2) =
                             // 1.2.
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -tribWidth[numOfBeams, 6] * uniform[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd[numOfBeams, 2, 6] - startEnd[numOfBeams, 1, 6]) * Math.Max(0.0, spanLength[6] - (startEnd[numOfBeams, 1, 6] + startEnd[numOfBeams, 2, 6]) / 2.0);
+                            FEM[2, combinedLoad, 0] += -tribWidth[numOfBeams, 6] * uniform[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd[numOfBeams, 2, 6] - startEnd[numOfBeams, 1, 6]) * Math.Max(0.0, spanLength[6] - (startEnd[numOfBeams, 1, 6] + startEnd[numOfBeams, 2, 6]) / 2.0);
                             // Right cantilever: positions are measured from the support, so the
                             // lever arm is the centroid itself. Example: w = 0.2, positions 1 to 3
                             // gives 0.2·2·2 = 0.8.
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += tribWidth[numOfBeams, 7] * uniform[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd[numOfBeams, 2, 7] - startEnd[numOfBeams, 1, 7]) * (startEnd[numOfBeams, 1, 7] + startEnd[numOfBeams, 2, 7]) / 2.0;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += tribWidth[numOfBeams, 7] * uniform[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd[numOfBeams, 2, 7] - startEnd[numOfBeams, 1, 7]) * (startEnd[numOfBeams, 1, 7] + startEnd[numOfBeams, 2, 7]) / 2.0;
                             // The shear at the support equals the whole resultant on the
                             // cantilever, negative on the left side and positive on the right.
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -tribWidth[numOfBeams, 6] * uniform[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd[numOfBeams, 2, 6] - startEnd[numOfBeams, 1, 6]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += tribWidth[numOfBeams, 7] * uniform[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd[numOfBeams, 2, 7] - startEnd[numOfBeams, 1, 7]);
+                            Vi[2, combinedLoad, 0] += -tribWidth[numOfBeams, 6] * uniform[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd[numOfBeams, 2, 6] - startEnd[numOfBeams, 1, 6]);
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += tribWidth[numOfBeams, 7] * uniform[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd[numOfBeams, 2, 7] - startEnd[numOfBeams, 1, 7]);
                             numOfBeams = checked(numOfBeams + 1);
                         }
 
                         // Cantilever self-weight runs the full length, with moment wL²/2 and shear
                         // wL. Example: w = 0.05, L = 4 gives 0.4 and 0.2. It is added once per
                         // case, after the beam loop.
-                        FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -w_SW[combinedLoad] * Math.Pow(spanLength[6], 2.0) / 2.0;
-                        FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * Math.Pow(spanLength[7], 2.0) / 2.0;
-                        Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -w_SW[combinedLoad] * spanLength[6];
-                        Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * spanLength[7];
+                        FEM[2, combinedLoad, 0] += -w_SW[combinedLoad] * Math.Pow(spanLength[6], 2.0) / 2.0;
+                        FEM[1, combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * Math.Pow(spanLength[7], 2.0) / 2.0;
+                        Vi[2, combinedLoad, 0] += -w_SW[combinedLoad] * spanLength[6];
+                        Vi[1, combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * spanLength[7];
                         combinedLoad = checked(combinedLoad + 1);
                     }
 
@@ -498,17 +498,17 @@ namespace SteelBm
                         while (numOfBeams <= 6)
                         {
                             // Same lever-arm rule for cases 7 and 8 with the _Const arrays.
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -tribWidth_Const[numOfBeams, 6] * uniform_Const[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd_Const[numOfBeams, 2, 6] - startEnd_Const[numOfBeams, 1, 6]) * Math.Max(0.0, spanLength[6] - (startEnd_Const[numOfBeams, 1, 6] + startEnd_Const[numOfBeams, 2, 6]) / 2.0);
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += tribWidth_Const[numOfBeams, 7] * uniform_Const[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd_Const[numOfBeams, 2, 7] - startEnd_Const[numOfBeams, 1, 7]) * (startEnd_Const[numOfBeams, 1, 7] + startEnd_Const[numOfBeams, 2, 7]) / 2.0;
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -tribWidth_Const[numOfBeams, 6] * uniform_Const[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd_Const[numOfBeams, 2, 6] - startEnd_Const[numOfBeams, 1, 6]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += tribWidth_Const[numOfBeams, 7] * uniform_Const[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd_Const[numOfBeams, 2, 7] - startEnd_Const[numOfBeams, 1, 7]);
+                            FEM[2, combinedLoad, 0] += -tribWidth_Const[numOfBeams, 6] * uniform_Const[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd_Const[numOfBeams, 2, 6] - startEnd_Const[numOfBeams, 1, 6]) * Math.Max(0.0, spanLength[6] - (startEnd_Const[numOfBeams, 1, 6] + startEnd_Const[numOfBeams, 2, 6]) / 2.0);
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += tribWidth_Const[numOfBeams, 7] * uniform_Const[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd_Const[numOfBeams, 2, 7] - startEnd_Const[numOfBeams, 1, 7]) * (startEnd_Const[numOfBeams, 1, 7] + startEnd_Const[numOfBeams, 2, 7]) / 2.0;
+                            Vi[2, combinedLoad, 0] += -tribWidth_Const[numOfBeams, 6] * uniform_Const[numOfBeams, combinedLoad, 6] / psfDivider * (startEnd_Const[numOfBeams, 2, 6] - startEnd_Const[numOfBeams, 1, 6]);
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += tribWidth_Const[numOfBeams, 7] * uniform_Const[numOfBeams, combinedLoad, 7] / psfDivider * (startEnd_Const[numOfBeams, 2, 7] - startEnd_Const[numOfBeams, 1, 7]);
                             numOfBeams = checked(numOfBeams + 1);
                         }
 
-                        FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -w_SW[combinedLoad] * Math.Pow(spanLength[6], 2.0) / 2.0;
-                        FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * Math.Pow(spanLength[7], 2.0) / 2.0;
-                        Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -w_SW[combinedLoad] * spanLength[6];
-                        Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * spanLength[7];
+                        FEM[2, combinedLoad, 0] += -w_SW[combinedLoad] * Math.Pow(spanLength[6], 2.0) / 2.0;
+                        FEM[1, combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * Math.Pow(spanLength[7], 2.0) / 2.0;
+                        Vi[2, combinedLoad, 0] += -w_SW[combinedLoad] * spanLength[6];
+                        Vi[1, combinedLoad, checked(numberOfSupports)] += w_SW[combinedLoad] * spanLength[7];
                         combinedLoad = checked(combinedLoad + 1);
                     }
                 }
@@ -520,13 +520,13 @@ namespace SteelBm
                         // Precombined cantilever uniform loads go to cases 9 and 10 at the same
                         // two slots.
                         FEM[2, 9, 0] += -tribWidth_Precomb[numOfBeams, 6] * uniform_Precomb[numOfBeams, 6] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 6] - startEnd_Precomb[numOfBeams, 1, 6]) * (spanLength[6] - (startEnd_Precomb[numOfBeams, 1, 6] + startEnd_Precomb[numOfBeams, 2, 6]) / 2.0);
-                        FEM[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += tribWidth_Precomb[numOfBeams, 7] * uniform_Precomb[numOfBeams, 7] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 7] - startEnd_Precomb[numOfBeams, 1, 7]) * (startEnd_Precomb[numOfBeams, 1, 7] + startEnd_Precomb[numOfBeams, 2, 7]) / 2.0;
+                        FEM[1, 9, checked(numberOfSupports)] += tribWidth_Precomb[numOfBeams, 7] * uniform_Precomb[numOfBeams, 7] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 7] - startEnd_Precomb[numOfBeams, 1, 7]) * (startEnd_Precomb[numOfBeams, 1, 7] + startEnd_Precomb[numOfBeams, 2, 7]) / 2.0;
                         Vi[2, 9, 0] += -tribWidth_Precomb[numOfBeams, 6] * uniform_Precomb[numOfBeams, 6] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 6] - startEnd_Precomb[numOfBeams, 1, 6]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += tribWidth_Precomb[numOfBeams, 7] * uniform_Precomb[numOfBeams, 7] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 7] - startEnd_Precomb[numOfBeams, 1, 7]);
+                        Vi[1, 9, checked(numberOfSupports)] += tribWidth_Precomb[numOfBeams, 7] * uniform_Precomb[numOfBeams, 7] / psfDivider * (startEnd_Precomb[numOfBeams, 2, 7] - startEnd_Precomb[numOfBeams, 1, 7]);
                         FEM[2, 10, 0] += -tribWidth_Precomb_Const[numOfBeams, 6] * uniform_Precomb_Const[numOfBeams, 6] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 6] - startEnd_Precomb_Const[numOfBeams, 1, 6]) * (spanLength[6] - (startEnd_Precomb_Const[numOfBeams, 1, 6] + startEnd_Precomb_Const[numOfBeams, 2, 6]) / 2.0);
-                        FEM[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += tribWidth_Precomb_Const[numOfBeams, 7] * uniform_Precomb_Const[numOfBeams, 7] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 7] - startEnd_Precomb_Const[numOfBeams, 1, 7]) * (startEnd_Precomb_Const[numOfBeams, 1, 7] + startEnd_Precomb_Const[numOfBeams, 2, 7]) / 2.0;
+                        FEM[1, 10, checked(numberOfSupports)] += tribWidth_Precomb_Const[numOfBeams, 7] * uniform_Precomb_Const[numOfBeams, 7] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 7] - startEnd_Precomb_Const[numOfBeams, 1, 7]) * (startEnd_Precomb_Const[numOfBeams, 1, 7] + startEnd_Precomb_Const[numOfBeams, 2, 7]) / 2.0;
                         Vi[2, 10, 0] += -tribWidth_Precomb_Const[numOfBeams, 6] * uniform_Precomb_Const[numOfBeams, 6] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 6] - startEnd_Precomb_Const[numOfBeams, 1, 6]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += tribWidth_Precomb_Const[numOfBeams, 7] * uniform_Precomb_Const[numOfBeams, 7] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 7] - startEnd_Precomb_Const[numOfBeams, 1, 7]);
+                        Vi[1, 10, checked(numberOfSupports)] += tribWidth_Precomb_Const[numOfBeams, 7] * uniform_Precomb_Const[numOfBeams, 7] / psfDivider * (startEnd_Precomb_Const[numOfBeams, 2, 7] - startEnd_Precomb_Const[numOfBeams, 1, 7]);
                         numOfBeams = checked(numOfBeams + 1);
                     }
                 }
@@ -554,11 +554,11 @@ namespace SteelBm
                             // start-minus-end pair of calls isolates the linear load between the
                             // two positions.
                             analysis.Cantilever(spanLength[6], tribWidthVariable[variableBeam, 6] * variable[variableBeam, 1, combinedLoad, 6] / psfDivider, tribWidthVariable[variableBeam, 6] * slopedLoad, startEndVariable[variableBeam, 1, 6], spanLength[6] - startEndVariable[variableBeam, 1, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.M;
+                            Vi[2, combinedLoad, 0] += analysis.V;
+                            FEM[2, combinedLoad, 0] += analysis.M;
                             analysis.Cantilever(spanLength[6], tribWidthVariable[variableBeam, 6] * variable[variableBeam, 2, combinedLoad, 6] / psfDivider, tribWidthVariable[variableBeam, 6] * slopedLoad, startEndVariable[variableBeam, 2, 6], spanLength[6] - startEndVariable[variableBeam, 2, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] -= analysis.M;
+                            Vi[2, combinedLoad, 0] -= analysis.V;
+                            FEM[2, combinedLoad, 0] -= analysis.M;
                             // end
                             slope = (variable[variableBeam, 2, combinedLoad, 7] / psfDivider - variable[variableBeam, 1, combinedLoad, 7] / psfDivider) / Math.Max(0.1, startEndVariable[variableBeam, 2, 7] - (startEndVariable[variableBeam, 1, 7]));
                             // The line is extended backwards to position 0 (the support side)
@@ -569,13 +569,13 @@ namespace SteelBm
                             // analysed like the left one. The results are then negated, because
                             // they act on the start end of the last slot.
                             analysis.Cantilever(spanLength[7], tribWidthVariable[variableBeam, 7] * variable[variableBeam, 2, combinedLoad, 7] / psfDivider, tribWidthVariable[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable[variableBeam, 2, 7], startEndVariable[variableBeam, 2, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += -analysis.M;
                             // Subtracting the negated values (-= -) removes the part beyond the
                             // start position, mirroring the start-minus-end rule.
                             analysis.Cantilever(spanLength[7], tribWidthVariable[variableBeam, 7] * variable[variableBeam, 1, combinedLoad, 7] / psfDivider, tribWidthVariable[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable[variableBeam, 1, 7], startEndVariable[variableBeam, 1, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] -= -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] -= -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] -= -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] -= -analysis.M;
                             combinedLoad = checked(combinedLoad + 1);
                         }
 
@@ -587,20 +587,20 @@ namespace SteelBm
                             double slope = (variable_Const[variableBeam, 2, combinedLoad, 6] / psfDivider - variable_Const[variableBeam, 1, combinedLoad, 6] / psfDivider) / Math.Max(0.1, startEndVariable_Const[variableBeam, 2, 6] - (startEndVariable_Const[variableBeam, 1, 6]));
                             double slopedLoad = variable_Const[variableBeam, 2, combinedLoad, 6] / psfDivider + slope * (spanLength[6] - startEndVariable_Const[variableBeam, 2, 6]);
                             analysis.Cantilever(spanLength[6], tribWidthVariable_Const[variableBeam, 6] * variable_Const[variableBeam, 1, combinedLoad, 6] / psfDivider, tribWidthVariable_Const[variableBeam, 6] * slopedLoad, startEndVariable_Const[variableBeam, 1, 6], spanLength[6] - startEndVariable_Const[variableBeam, 1, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.M;
+                            Vi[2, combinedLoad, 0] += analysis.V;
+                            FEM[2, combinedLoad, 0] += analysis.M;
                             analysis.Cantilever(spanLength[6], tribWidthVariable_Const[variableBeam, 6] * variable_Const[variableBeam, 2, combinedLoad, 6] / psfDivider, tribWidthVariable_Const[variableBeam, 6] * slopedLoad, startEndVariable_Const[variableBeam, 2, 6], spanLength[6] - startEndVariable_Const[variableBeam, 2, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] -= analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] -= analysis.M;
+                            Vi[2, combinedLoad, 0] -= analysis.V;
+                            FEM[2, combinedLoad, 0] -= analysis.M;
                             // end
                             slope = (variable_Const[variableBeam, 2, combinedLoad, 7] / psfDivider - variable_Const[variableBeam, 1, combinedLoad, 7] / psfDivider) / Math.Max(0.1, startEndVariable_Const[variableBeam, 2, 7] - (startEndVariable_Const[variableBeam, 1, 7]));
                             slopedLoad = variable_Const[variableBeam, 1, combinedLoad, 7] / psfDivider - slope * ((startEndVariable_Const[variableBeam, 1, 7]));
                             analysis.Cantilever(spanLength[7], tribWidthVariable_Const[variableBeam, 7] * variable_Const[variableBeam, 2, combinedLoad, 7] / psfDivider, tribWidthVariable_Const[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Const[variableBeam, 2, 7], startEndVariable_Const[variableBeam, 2, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += -analysis.M;
                             analysis.Cantilever(spanLength[7], tribWidthVariable_Const[variableBeam, 7] * variable_Const[variableBeam, 1, combinedLoad, 7] / psfDivider, tribWidthVariable_Const[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Const[variableBeam, 1, 7], startEndVariable_Const[variableBeam, 1, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] -= -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] -= -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] -= -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] -= -analysis.M;
                             combinedLoad = checked(combinedLoad + 1);
                         }
                     }
@@ -620,11 +620,11 @@ namespace SteelBm
                         slope = (variable_Precomb[variableBeam, 2, 7] / psfDivider - variable_Precomb[variableBeam, 1, 7] / psfDivider) / Math.Max(0.1, startEndVariable_Precomb[variableBeam, 2, 7] - (startEndVariable_Precomb[variableBeam, 1, 7]));
                         slopedLoad = variable_Precomb[variableBeam, 1, 7] / psfDivider - slope * ((startEndVariable_Precomb[variableBeam, 1, 7]));
                         analysis.Cantilever(spanLength[7], tribWidthVariable_Precomb[variableBeam, 7] * variable_Precomb[variableBeam, 2, 7] / psfDivider, tribWidthVariable_Precomb[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Precomb[variableBeam, 2, 7], startEndVariable_Precomb[variableBeam, 2, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += -analysis.M;
+                        Vi[1, 9, checked(numberOfSupports)] += -analysis.V;
+                        FEM[1, 9, checked(numberOfSupports)] += -analysis.M;
                         analysis.Cantilever(spanLength[7], tribWidthVariable_Precomb[variableBeam, 7] * variable_Precomb[variableBeam, 1, 7] / psfDivider, tribWidthVariable_Precomb[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Precomb[variableBeam, 1, 7], startEndVariable_Precomb[variableBeam, 1, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] -= -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] -= -analysis.M;
+                        Vi[1, 9, checked(numberOfSupports)] -= -analysis.V;
+                        FEM[1, 9, checked(numberOfSupports)] -= -analysis.M;
                         // start
                         slope = (variable_Precomb_Const[variableBeam, 2, 6] / psfDivider - variable_Precomb_Const[variableBeam, 1, 6] / psfDivider) / Math.Max(0.1, startEndVariable_Precomb_Const[variableBeam, 2, 6] - (startEndVariable_Precomb_Const[variableBeam, 1, 6]));
                         slopedLoad = variable_Precomb_Const[variableBeam, 2, 6] / psfDivider + slope * (spanLength[6] - startEndVariable_Precomb_Const[variableBeam, 2, 6]);
@@ -638,11 +638,11 @@ namespace SteelBm
                         slope = (variable_Precomb_Const[variableBeam, 2, 7] / psfDivider - variable_Precomb_Const[variableBeam, 1, 7] / psfDivider) / Math.Max(0.1, startEndVariable_Precomb_Const[variableBeam, 2, 7] - (startEndVariable_Precomb_Const[variableBeam, 1, 7]));
                         slopedLoad = variable_Precomb_Const[variableBeam, 1, 7] / psfDivider - slope * ((startEndVariable_Precomb_Const[variableBeam, 1, 7]));
                         analysis.Cantilever(spanLength[7], tribWidthVariable_Precomb_Const[variableBeam, 7] * variable_Precomb_Const[variableBeam, 2, 7] / psfDivider, tribWidthVariable_Precomb_Const[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Precomb_Const[variableBeam, 2, 7], startEndVariable_Precomb_Const[variableBeam, 2, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += -analysis.M;
+                        Vi[1, 10, checked(numberOfSupports)] += -analysis.V;
+                        FEM[1, 10, checked(numberOfSupports)] += -analysis.M;
                         analysis.Cantilever(spanLength[7], tribWidthVariable_Precomb_Const[variableBeam, 7] * variable_Precomb_Const[variableBeam, 1, 7] / psfDivider, tribWidthVariable_Precomb_Const[variableBeam, 7] * slopedLoad, spanLength[7] - startEndVariable_Precomb_Const[variableBeam, 1, 7], startEndVariable_Precomb_Const[variableBeam, 1, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] -= -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] -= -analysis.M;
+                        Vi[1, 10, checked(numberOfSupports)] -= -analysis.V;
+                        FEM[1, 10, checked(numberOfSupports)] -= -analysis.M;
                     }
                     variableBeam = checked(variableBeam + 1);
                 }
@@ -664,24 +664,24 @@ namespace SteelBm
                             // Left cantilever: the lever arm is spanLength[6] − dist, so dist is
                             // measured from the free tip. Example: P = 10, L = 5, dist = 1 gives
                             // −40.
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -concentrated[concentratedBeam, combinedLoad, 6] * (spanLength[6] - dist[concentratedBeam, 6]);
+                            FEM[2, combinedLoad, 0] += -concentrated[concentratedBeam, combinedLoad, 6] * (spanLength[6] - dist[concentratedBeam, 6]);
                             // Right cantilever: dist is measured from the support, so the lever
                             // arm is dist itself.
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += concentrated[concentratedBeam, combinedLoad, 7] * dist[concentratedBeam, 7];
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += concentrated[concentratedBeam, combinedLoad, 7] * dist[concentratedBeam, 7];
                             // The support shear equals the full point load, negative on the left
                             // side and positive on the right.
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -concentrated[concentratedBeam, combinedLoad, 6];
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += concentrated[concentratedBeam, combinedLoad, 7];
+                            Vi[2, combinedLoad, 0] += -concentrated[concentratedBeam, combinedLoad, 6];
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += concentrated[concentratedBeam, combinedLoad, 7];
                             combinedLoad = checked(combinedLoad + 1);
                         }
 
                         combinedLoad = 7;
                         while (combinedLoad <= 8)
                         {
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -concentrated_Const[concentratedBeam, combinedLoad, 6] * (spanLength[6] - dist_Const[concentratedBeam, 6]);
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += concentrated_Const[concentratedBeam, combinedLoad, 7] * dist_Const[concentratedBeam, 7];
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += -concentrated_Const[concentratedBeam, combinedLoad, 6];
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += concentrated_Const[concentratedBeam, combinedLoad, 7];
+                            FEM[2, combinedLoad, 0] += -concentrated_Const[concentratedBeam, combinedLoad, 6] * (spanLength[6] - dist_Const[concentratedBeam, 6]);
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += concentrated_Const[concentratedBeam, combinedLoad, 7] * dist_Const[concentratedBeam, 7];
+                            Vi[2, combinedLoad, 0] += -concentrated_Const[concentratedBeam, combinedLoad, 6];
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += concentrated_Const[concentratedBeam, combinedLoad, 7];
                             combinedLoad = checked(combinedLoad + 1);
                         }
                     }
@@ -689,13 +689,13 @@ namespace SteelBm
                     {
                         // concentrated precombined
                         FEM[2, 9, 0] += -concentrated_Precomb[concentratedBeam, 6] * (spanLength[6] - dist_Precomb[concentratedBeam, 6]);
-                        FEM[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += concentrated_Precomb[concentratedBeam, 7] * dist_Precomb[concentratedBeam, 7];
+                        FEM[1, 9, checked(numberOfSupports)] += concentrated_Precomb[concentratedBeam, 7] * dist_Precomb[concentratedBeam, 7];
                         Vi[2, 9, 0] += -concentrated_Precomb[concentratedBeam, 6];
-                        Vi[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] += concentrated_Precomb[concentratedBeam, 7];
+                        Vi[1, 9, checked(numberOfSupports)] += concentrated_Precomb[concentratedBeam, 7];
                         FEM[2, 10, 0] += -concentrated_Precomb_Const[concentratedBeam, 6] * (spanLength[6] - dist_Precomb_Const[concentratedBeam, 6]);
-                        FEM[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += concentrated_Precomb_Const[concentratedBeam, 7] * dist_Precomb_Const[concentratedBeam, 7];
+                        FEM[1, 10, checked(numberOfSupports)] += concentrated_Precomb_Const[concentratedBeam, 7] * dist_Precomb_Const[concentratedBeam, 7];
                         Vi[2, 10, 0] += -concentrated_Precomb_Const[concentratedBeam, 6];
-                        Vi[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] += concentrated_Precomb_Const[concentratedBeam, 7];
+                        Vi[1, 10, checked(numberOfSupports)] += concentrated_Precomb_Const[concentratedBeam, 7];
                     }
                     concentratedBeam = checked(concentratedBeam + 1);
                 }
@@ -716,14 +716,14 @@ namespace SteelBm
                         {
                             // Left cantilever: results are taken with the sign as returned.
                             analysis.CantileverM(spanLength[6], moment[momentBeam, combinedLoad, 6], distMoment[momentBeam, 6], spanLength[6] - distMoment[momentBeam, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.M;
+                            Vi[2, combinedLoad, 0] += analysis.V;
+                            FEM[2, combinedLoad, 0] += analysis.M;
                             // Right cantilever: the moment is negated and the distances are
                             // mirrored before the call, and the results are negated again when
                             // stored.
                             analysis.CantileverM(spanLength[7], -moment[momentBeam, combinedLoad, 7], spanLength[7] - distMoment[momentBeam, 7], distMoment[momentBeam, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += -analysis.M;
                             combinedLoad = checked(combinedLoad + 1);
                         }
 
@@ -732,11 +732,11 @@ namespace SteelBm
                         while (combinedLoad <= 8)
                         {
                             analysis.CantileverM(spanLength[6], moment_Const[momentBeam, combinedLoad, 6], distMoment_Const[momentBeam, 6], spanLength[6] - distMoment_Const[momentBeam, 6]);
-                            Vi[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.V;
-                            FEM[(int)checked((long)Math.Round(2.0)), combinedLoad, 0] += analysis.M;
+                            Vi[2, combinedLoad, 0] += analysis.V;
+                            FEM[2, combinedLoad, 0] += analysis.M;
                             analysis.CantileverM(spanLength[7], -moment_Const[momentBeam, combinedLoad, 7], spanLength[7] - distMoment_Const[momentBeam, 7], distMoment_Const[momentBeam, 7]);
-                            Vi[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.V;
-                            FEM[(int)checked((long)Math.Round(1.0)), combinedLoad, checked(numberOfSupports)] += -analysis.M;
+                            Vi[1, combinedLoad, checked(numberOfSupports)] += -analysis.V;
+                            FEM[1, combinedLoad, checked(numberOfSupports)] += -analysis.M;
                             combinedLoad = checked(combinedLoad + 1);
                         }
                     }
@@ -747,14 +747,14 @@ namespace SteelBm
                         Vi[2, 9, 0] += analysis.V;
                         FEM[2, 9, 0] += analysis.M;
                         analysis.CantileverM(spanLength[7], moment_Precomb[momentBeam, 7], spanLength[7] - distMoment_Precomb[momentBeam, 7], distMoment_Precomb[momentBeam, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] -= -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 9, checked(numberOfSupports)] -= -analysis.M;
+                        Vi[1, 9, checked(numberOfSupports)] -= -analysis.V;
+                        FEM[1, 9, checked(numberOfSupports)] -= -analysis.M;
                         analysis.CantileverM(spanLength[6], moment_Precomb_Const[momentBeam, 6], distMoment_Precomb_Const[momentBeam, 6], spanLength[6] - distMoment_Precomb_Const[momentBeam, 6]);
                         Vi[2, 10, 0] += analysis.V;
                         FEM[2, 10, 0] += analysis.M;
                         analysis.CantileverM(spanLength[7], moment_Precomb_Const[momentBeam, 7], spanLength[7] - distMoment_Precomb_Const[momentBeam, 7], distMoment_Precomb_Const[momentBeam, 7]);
-                        Vi[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] -= -analysis.V;
-                        FEM[(int)checked((long)Math.Round(1.0)), 10, checked(numberOfSupports)] -= -analysis.M;
+                        Vi[1, 10, checked(numberOfSupports)] -= -analysis.V;
+                        FEM[1, 10, checked(numberOfSupports)] -= -analysis.M;
                     }
                     momentBeam = checked(momentBeam + 1);
                 }
