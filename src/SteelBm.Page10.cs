@@ -456,10 +456,10 @@ namespace SteelBm
 							// bound, because the comparison is <=.
 							e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{386}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{386}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (386.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							e.Graphics.DrawString("Fs = 0.66 * Fy = 0.66 * " + fy.ToString("F0") + " = " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 20f, 500f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -468,19 +468,19 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{546}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{546}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (546.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							// Fs is drawn at y 510, between the two rows, because the formula
 							// image beside it starts at 500 and is about two text lines tall.
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("255*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("255*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tdes, 1).ToString() + "}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-							e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 195f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							// The Fs formula image in this band is taller than the single-line
@@ -492,17 +492,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  >", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{546}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{546}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (546.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("\\frac{139405}{h/t^2}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{139405}{" + (h / tdes).ToString("F1") + "^2}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-							e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -518,10 +518,10 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{1014}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1014}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1014.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							// In this unit set the printed Fs is Fs * 10, while Vn lines further
 							// down divide Fy by 10. The displayed stress and the stored Fs
@@ -533,17 +533,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{1435}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1435}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1435.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("670*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("670*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tdes, 1).ToString() + "}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-							e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (Fs * 10.0).ToString("F1") + " " + ksi, font, Brushes.Black, 195f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -552,17 +552,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  >", font, Brushes.Black, 132f, 470f);
 							getFormulaImage("\\frac{1435}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1435}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1435.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("\\frac{961200}{h/t^2}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{961200}{" + (h / tdes).ToString("F1") + "^2}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-							e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (Fs * 10.0).ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -572,10 +572,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("\\frac{3237}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{3237}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (3237.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						// Fs is scaled by 1000 for display only; the stored Fs feeds Vn together
 						// with the "/ 1000" shown in the nominal-strength line.
@@ -586,17 +586,17 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("\\frac{4580}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{4580}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (4580.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 						getFormulaImage("2137*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("2137*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tdes, 1).ToString() + "}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-						e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (Fs * 1000.0).ToString("F1") + " " + ksi, font, Brushes.Black, 215f, 510f);
 						e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 						e.Graphics.TranslateTransform(0f, 20f);
@@ -605,17 +605,17 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  >", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("\\frac{4580}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{4580}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 200, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 200, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (4580.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 						getFormulaImage("\\frac{9801591}{h/t^2}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{9801591}{" + (h / tdes).ToString("F1") + "^2}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-						e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (Fs * 1000.0).ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 						e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 						e.Graphics.TranslateTransform(0f, 20f);
@@ -667,10 +667,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("1.1*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.1*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 250, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 250, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.1 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 365f, 470f);
 						// Cv = 1.00 is printed at y 500 with no shift, so the yielding lines start
 						// directly at 520.
@@ -681,17 +681,17 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("1.37*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.37*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 250, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 250, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.37 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 370f, 470f);
 						e.Graphics.DrawString("Cv = ", font3, Brushes.Black, 20f, 520f);
 						getFormulaImage("1.1*\\frac{\\sqrt{\\frac{kv*E}{Fy}}}{\\frac{h}{tdes}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 60, 499, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 60, 499, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.1*\\frac{\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}}{\\frac{" + Math.Round(h, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 145f, 520f);
-						e.Graphics.DrawImage(image, 160, 499, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 499, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("Cv = " + Cv.ToString("F2"), font, Brushes.Black, 310f, 520f);
 						e.Graphics.DrawString("AISC Eq. (G2-4)", font, Brushes.DarkRed, endCoord, 520f, stringFormat);
 						// The Cv image for Eq. (G2-4) is tall, so the following strength lines are
@@ -703,10 +703,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  >", font, Brushes.Black, 132f, 470f);
 						getFormulaImage("1.37*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 150, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 150, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.37*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 250, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 250, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.37 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 370f, 470f);
 						e.Graphics.DrawString("Cv = ", font3, Brushes.Black, 20f, 510f);
 						// Cv here comes from the stored field; the printed formula only shows how
@@ -790,10 +790,10 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{386}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{386}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 195f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (386.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							e.Graphics.DrawString("Fs = 0.66 * Fy = 0.66 * " + fy.ToString("F0") + " = " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 20f, 500f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -802,17 +802,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{546}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{546}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 195f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (546.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("255*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("255*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tw, 1).ToString() + "}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-							e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 195f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -821,17 +821,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  >", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{546}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{546}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (546.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 235f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("\\frac{139405}{h/t^2}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{139405}{" + (h / tw).ToString("F1") + "^2}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-							e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + Fs.ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -843,10 +843,10 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{1014}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1014}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1014.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							e.Graphics.DrawString("Fs = 0.66 * Fy = 0.66 * " + fy.ToString("F0") + " = " + (Fs * 10.0).ToString("F1") + " " + ksi, font, Brushes.Black, 20f, 500f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -855,17 +855,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{1435}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1435}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1435.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("670*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("670*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tw, 1).ToString() + "}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-							e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (Fs * 10.0).ToString("F1") + " " + ksi, font, Brushes.Black, 195f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -874,17 +874,17 @@ namespace SteelBm
 						{
 							e.Graphics.DrawString("  >", font, Brushes.Black, 140f, 470f);
 							getFormulaImage("\\frac{1435}{\\sqrt{Fy}}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{1435}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-							e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (1435.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 							e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 							getFormulaImage("\\frac{961200}{h/t^2}", ref image, 28.0);
-							e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							getFormulaImage("\\frac{961200}{" + (h / tw).ToString("F1") + "^2}", ref image, 28.0);
 							e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-							e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+							e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 							e.Graphics.DrawString("=  " + (Fs * 10.0).ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 							e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 							e.Graphics.TranslateTransform(0f, 20f);
@@ -894,10 +894,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("\\frac{3237}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{3237}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (3237.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						e.Graphics.DrawString("Fs = 0.66 * Fy = 0.66 * " + fy.ToString("F0") + " = " + (Fs * 1000.0).ToString("F1") + " " + ksi, font, Brushes.Black, 20f, 500f);
 						e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -906,17 +906,17 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("\\frac{4580}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{4580}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (4580.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 						getFormulaImage("2137*\\frac{\\sqrt{Fy}}{h/t}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("2137*\\frac{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}{" + Math.Round(h / tw, 1).ToString() + "}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 115f, 510f);
-						e.Graphics.DrawImage(image, 130, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 130, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (Fs * 1000.0).ToString("F1") + " " + ksi, font, Brushes.Black, 215f, 510f);
 						e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 						e.Graphics.TranslateTransform(0f, 20f);
@@ -925,17 +925,17 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  >", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("\\frac{4580}{\\sqrt{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{4580}{\\sqrt{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 185f, 470f);
-						e.Graphics.DrawImage(image, 210, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 210, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (4580.0 / Math.Sqrt(fy)).ToString("F1"), font, Brushes.Black, 255f, 470f);
 						e.Graphics.DrawString("Fs = ", font, Brushes.Black, 20f, 510f);
 						getFormulaImage("\\frac{9801591}{h/t^2}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 50, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 50, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("\\frac{9801591}{" + (h / tw).ToString("F1") + "^2}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 95f, 510f);
-						e.Graphics.DrawImage(image, 110, 500, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 110, 500, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("=  " + (Fs * 1000.0).ToString("F1") + " " + ksi, font, Brushes.Black, 165f, 510f);
 						e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 510f, stringFormat);
 						e.Graphics.TranslateTransform(0f, 20f);
@@ -996,10 +996,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("2.24*\\sqrt{\\frac{E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("2.24*\\sqrt{\\frac{" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 250, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 250, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (2.24 * Math.Sqrt(Es / fy)).ToString("F1"), font, Brushes.Black, 365f, 470f);
 						e.Graphics.DrawString("Cv = 1.00", font3, Brushes.Black, 20f, 500f);
 						e.Graphics.DrawString("AISC Eq. (G2-2)", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -1008,10 +1008,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("1.1*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.1*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 260, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 260, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.1 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 375f, 470f);
 						e.Graphics.DrawString("Cv = 1.00", font3, Brushes.Black, 20f, 500f);
 						e.Graphics.DrawString("AISC Eq. (G2-3)", font, Brushes.DarkRed, endCoord, 500f, stringFormat);
@@ -1020,19 +1020,19 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  <", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("1.37*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.37*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 260, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 260, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.37 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 380f, 470f);
 						e.Graphics.DrawString("Cv = ", font3, Brushes.Black, 20f, 520f);
 						// For I-shapes the formula image still shows "tdes" and rounds tdes in the
 						// numbers, even though this branch tests h/tw.
 						getFormulaImage("1.1*\\frac{\\sqrt{\\frac{kv*E}{Fy}}}{\\frac{h}{tdes}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 60, 499, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 60, 499, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.1*\\frac{\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}}{\\frac{" + Math.Round(h, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 145f, 520f);
-						e.Graphics.DrawImage(image, 160, 499, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 499, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("Cv = " + Cv.ToString("F2"), font, Brushes.Black, 310f, 520f);
 						e.Graphics.DrawString("AISC Eq. (G2-4)", font, Brushes.DarkRed, endCoord, 520f, stringFormat);
 						e.Graphics.TranslateTransform(0f, 30f);
@@ -1041,10 +1041,10 @@ namespace SteelBm
 					{
 						e.Graphics.DrawString("  >", font, Brushes.Black, 140f, 470f);
 						getFormulaImage("1.37*\\sqrt{\\frac{kv*E}{Fy}}", ref image, 28.0);
-						e.Graphics.DrawImage(image, 160, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 160, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						getFormulaImage("1.37*\\sqrt{\\frac{" + Math.Round(kv, 1).ToString() + "*" + Math.Round(Es, 1).ToString() + "}{" + Math.Round(fy, 1).ToString() + "}}", ref image, 28.0);
 						e.Graphics.DrawString("= ", font, Brushes.Black, 235f, 470f);
-						e.Graphics.DrawImage(image, 260, 462, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+						e.Graphics.DrawImage(image, 260, 462, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 						e.Graphics.DrawString("= " + (1.37 * Math.Sqrt(kv * Es / fy)).ToString("F1"), font, Brushes.Black, 380f, 470f);
 						e.Graphics.DrawString("Cv = ", font3, Brushes.Black, 20f, 510f);
 						e.Graphics.DrawString("1.51 * E * kv", font3, Brushes.Black, 85f, 500f, stringFormat2);
@@ -1131,23 +1131,23 @@ namespace SteelBm
 					e.Graphics.DrawString("- Shear Buckling", font3, Brushes.Green, 20f, 420f);
 					e.Graphics.DrawString("Fcr1 = ", font3, Brushes.Black, 20f, 450f);
 					getFormulaImage("1.6*\\frac{E}{\\sqrt{\\frac{Lv}{OD}}*(\\frac{OD}{tdes})^{\\frac{5}{4}}}", ref image, 28.0);
-					e.Graphics.DrawImage(image, 65, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 65, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					// Lv is taken as half of span 1, converted by unitDivider. Worked example: a
 					// span of 20.00 with a unitDivider of 12 gives 20 / 2 * 12 = 120.0. Only span
 					// 1 feeds this value, whatever the number of spans.
 					getFormulaImage("1.6*\\frac{" + Math.Round(Es, 1).ToString() + "}{\\sqrt{\\frac{" + Math.Round(spanLength[1] / 2.0 * unitDivider, 1).ToString() + "}{" + Math.Round(oDiam, 1).ToString() + "}}*(\\frac{" + Math.Round(oDiam, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "})^{\\frac{5}{4}}}", ref image, 28.0);
 					e.Graphics.DrawString("= ", font, Brushes.Black, 195f, 450f);
-					e.Graphics.DrawImage(image, 215, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 215, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					e.Graphics.DrawString("= " + Fcr_G6a.ToString("F1") + " " + ksi, font, Brushes.Black, 305f, 450f);
 					e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 450f, stringFormat);
 					// The Fcr1 image is tall, so Fcr2 is drawn a further 70 down.
 					e.Graphics.TranslateTransform(0f, 70f);
 					e.Graphics.DrawString("Fcr2 = ", font3, Brushes.Black, 20f, 450f);
 					getFormulaImage("0.78*\\frac{E}{(\\frac{OD}{tdes})^{\\frac{3}{2}}}", ref image, 28.0);
-					e.Graphics.DrawImage(image, 65, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 65, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					getFormulaImage("0.78*\\frac{" + Math.Round(Es, 1).ToString() + "}{(\\frac{" + Math.Round(oDiam, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "})^{\\frac{3}{2}}}", ref image, 28.0);
 					e.Graphics.DrawString("= ", font, Brushes.Black, 135f, 450f);
-					e.Graphics.DrawImage(image, 155, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 155, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					e.Graphics.DrawString("= " + Fcr_G6b.ToString("F1") + " " + ksi, font, Brushes.Black, 245f, 450f);
 					e.Graphics.DrawString("CSA 13.4.1.1", font, Brushes.DarkRed, endCoord, 450f, stringFormat);
 					// This reference label is drawn at y = 580 in the shifted coordinates, level
@@ -1177,19 +1177,19 @@ namespace SteelBm
 					e.Graphics.DrawString("- Shear Buckling", font3, Brushes.Green, 20f, 420f);
 					e.Graphics.DrawString("Fcr1 = ", font3, Brushes.Black, 20f, 450f);
 					getFormulaImage("1.6*\\frac{E}{\\sqrt{\\frac{Lv}{OD}}*(\\frac{OD}{tdes})^{\\frac{5}{4}}}", ref image, 28.0);
-					e.Graphics.DrawImage(image, 65, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 65, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					getFormulaImage("1.6*\\frac{" + Math.Round(Es, 1).ToString() + "}{\\sqrt{\\frac{" + Math.Round(spanLength[1] / 2.0 * unitDivider, 1).ToString() + "}{" + Math.Round(oDiam, 1).ToString() + "}}*(\\frac{" + Math.Round(oDiam, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "})^{\\frac{5}{4}}}", ref image, 28.0);
 					e.Graphics.DrawString("= ", font, Brushes.Black, 195f, 450f);
-					e.Graphics.DrawImage(image, 215, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 215, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					e.Graphics.DrawString("= " + Fcr_G6a.ToString("F1") + " " + ksi, font, Brushes.Black, 305f, 450f);
 					e.Graphics.DrawString("AISC Eq. (G6-2a)", font, Brushes.DarkRed, endCoord, 450f, stringFormat);
 					e.Graphics.TranslateTransform(0f, 70f);
 					e.Graphics.DrawString("Fcr2 = ", font3, Brushes.Black, 20f, 450f);
 					getFormulaImage("0.78*\\frac{E}{(\\frac{OD}{tdes})^{\\frac{3}{2}}}", ref image, 28.0);
-					e.Graphics.DrawImage(image, 65, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 65, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					getFormulaImage("0.78*\\frac{" + Math.Round(Es, 1).ToString() + "}{(\\frac{" + Math.Round(oDiam, 1).ToString() + "}{" + Math.Round(tdes, 1).ToString() + "})^{\\frac{3}{2}}}", ref image, 28.0);
 					e.Graphics.DrawString("= ", font, Brushes.Black, 135f, 450f);
-					e.Graphics.DrawImage(image, 155, 442, (int)((double)image.Width * 0.45), (int)((double)image.Height * 0.45));
+					e.Graphics.DrawImage(image, 155, 442, (int)(image.Width * 0.45), (int)(image.Height * 0.45));
 					e.Graphics.DrawString("= " + Fcr_G6b.ToString("F1") + " " + ksi, font, Brushes.Black, 245f, 450f);
 					e.Graphics.DrawString("AISC Eq. (G6-2b)", font, Brushes.DarkRed, endCoord, 450f, stringFormat);
 					// The round-section reference at 580 depends on the edition: G5-1 under 360-16

@@ -306,18 +306,18 @@ namespace SteelBm
                 // A negative start or end position means the slot is unused and shows as empty.
                 // Any other position is capped at the current span length for display only. For
                 // example, 12.5 on a 10.00 span shows "10.00". The stored value is not changed.
-                this.textBox_w1Start.Text = ((double)this.startEnd[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w1End.Text = ((double)this.startEnd[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2Start.Text = ((double)this.startEnd[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2End.Text = ((double)this.startEnd[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3Start.Text = ((double)this.startEnd[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3End.Text = ((double)this.startEnd[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[3, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4Start.Text = ((double)this.startEnd[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[4, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4End.Text = ((double)this.startEnd[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[4, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5Start.Text = ((double)this.startEnd[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[5, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5End.Text = ((double)this.startEnd[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[5, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6Start.Text = ((double)this.startEnd[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[6, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6End.Text = ((double)this.startEnd[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[6, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1Start.Text = (this.startEnd[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1End.Text = (this.startEnd[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2Start.Text = (this.startEnd[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2End.Text = (this.startEnd[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3Start.Text = (this.startEnd[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3End.Text = (this.startEnd[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4Start.Text = (this.startEnd[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[4, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4End.Text = (this.startEnd[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[4, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5Start.Text = (this.startEnd[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[5, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5End.Text = (this.startEnd[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[5, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6Start.Text = (this.startEnd[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd[6, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6End.Text = (this.startEnd[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd[6, 2, num], this.spanLength[num]).ToString("F2") : "";
                 // A stored trib width of 1.0 and any other value both print with two decimals, so
                 // the displayed text is the same either way.
                 this.textBox_w1TribWidth.Text = this.tribWidth[1, num] != 1.0 ? this.tribWidth[1, num].ToString("F2") : "1.00";
@@ -367,18 +367,18 @@ namespace SteelBm
                 this.textBox_w6Seismic.Text = this.uniform[6, 6, num] != 0.0 ? this.uniform[6, 6, num].ToString(format) : "";
                 // These construction start and end positions are formatted with the load format
                 // ("F1" outside SI). Every other position in this method uses "F2".
-                this.textBox_w1Start_Const.Text = ((double)this.startEnd_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[1, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w1End_Const.Text = ((double)this.startEnd_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[1, 2, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w2Start_Const.Text = ((double)this.startEnd_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[2, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w2End_Const.Text = ((double)this.startEnd_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[2, 2, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w3Start_Const.Text = ((double)this.startEnd_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[3, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w3End_Const.Text = ((double)this.startEnd_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[3, 2, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w4Start_Const.Text = ((double)this.startEnd_Const[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[4, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w4End_Const.Text = ((double)this.startEnd_Const[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[4, 2, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w5Start_Const.Text = ((double)this.startEnd_Const[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[5, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w5End_Const.Text = ((double)this.startEnd_Const[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[5, 2, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w6Start_Const.Text = ((double)this.startEnd_Const[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[6, 1, num], this.spanLength[num]).ToString(format) : "";
-                this.textBox_w6End_Const.Text = ((double)this.startEnd_Const[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[6, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w1Start_Const.Text = (this.startEnd_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[1, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w1End_Const.Text = (this.startEnd_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[1, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w2Start_Const.Text = (this.startEnd_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[2, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w2End_Const.Text = (this.startEnd_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[2, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w3Start_Const.Text = (this.startEnd_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[3, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w3End_Const.Text = (this.startEnd_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[3, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w4Start_Const.Text = (this.startEnd_Const[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[4, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w4End_Const.Text = (this.startEnd_Const[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[4, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w5Start_Const.Text = (this.startEnd_Const[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[5, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w5End_Const.Text = (this.startEnd_Const[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[5, 2, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w6Start_Const.Text = (this.startEnd_Const[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[6, 1, num], this.spanLength[num]).ToString(format) : "";
+                this.textBox_w6End_Const.Text = (this.startEnd_Const[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Const[6, 2, num], this.spanLength[num]).ToString(format) : "";
                 this.textBox_w1TribWidth_Const.Text = this.tribWidth_Const[1, num] != 1.0 ? this.tribWidth_Const[1, num].ToString("F2") : "1.00";
                 this.textBox_w2TribWidth_Const.Text = this.tribWidth_Const[2, num] != 1.0 ? this.tribWidth_Const[2, num].ToString("F2") : "1.00";
                 this.textBox_w3TribWidth_Const.Text = this.tribWidth_Const[3, num] != 1.0 ? this.tribWidth_Const[3, num].ToString("F2") : "1.00";
@@ -405,18 +405,18 @@ namespace SteelBm
             {
                 // The precombined arrays hold one combined value per slot instead of one per load
                 // type. The negative-means-empty rule and the span cap still apply.
-                this.textBox_w1Start_Precomb.Text = ((double)this.startEnd_Precomb[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w1End_Precomb.Text = ((double)this.startEnd_Precomb[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2Start_Precomb.Text = ((double)this.startEnd_Precomb[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2End_Precomb.Text = ((double)this.startEnd_Precomb[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3Start_Precomb.Text = ((double)this.startEnd_Precomb[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3End_Precomb.Text = ((double)this.startEnd_Precomb[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[3, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4Start_Precomb.Text = ((double)this.startEnd_Precomb[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[4, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4End_Precomb.Text = ((double)this.startEnd_Precomb[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[4, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5Start_Precomb.Text = ((double)this.startEnd_Precomb[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[5, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5End_Precomb.Text = ((double)this.startEnd_Precomb[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[5, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6Start_Precomb.Text = ((double)this.startEnd_Precomb[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[6, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6End_Precomb.Text = ((double)this.startEnd_Precomb[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[6, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1Start_Precomb.Text = (this.startEnd_Precomb[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1End_Precomb.Text = (this.startEnd_Precomb[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2Start_Precomb.Text = (this.startEnd_Precomb[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2End_Precomb.Text = (this.startEnd_Precomb[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3Start_Precomb.Text = (this.startEnd_Precomb[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3End_Precomb.Text = (this.startEnd_Precomb[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4Start_Precomb.Text = (this.startEnd_Precomb[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[4, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4End_Precomb.Text = (this.startEnd_Precomb[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[4, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5Start_Precomb.Text = (this.startEnd_Precomb[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[5, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5End_Precomb.Text = (this.startEnd_Precomb[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[5, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6Start_Precomb.Text = (this.startEnd_Precomb[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[6, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6End_Precomb.Text = (this.startEnd_Precomb[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb[6, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_w1TribWidth_Precomb.Text = this.tribWidth_Precomb[1, num] != 1.0 ? this.tribWidth_Precomb[1, num].ToString("F2") : "1.00";
                 this.textBox_w2TribWidth_Precomb.Text = this.tribWidth_Precomb[2, num] != 1.0 ? this.tribWidth_Precomb[2, num].ToString("F2") : "1.00";
                 this.textBox_w3TribWidth_Precomb.Text = this.tribWidth_Precomb[3, num] != 1.0 ? this.tribWidth_Precomb[3, num].ToString("F2") : "1.00";
@@ -429,18 +429,18 @@ namespace SteelBm
                 this.textBox_w4_Precomb.Text = this.uniform_Precomb[4, num] != 0.0 ? this.uniform_Precomb[4, num].ToString(format) : "";
                 this.textBox_w5_Precomb.Text = this.uniform_Precomb[5, num] != 0.0 ? this.uniform_Precomb[5, num].ToString(format) : "";
                 this.textBox_w6_Precomb.Text = this.uniform_Precomb[6, num] != 0.0 ? this.uniform_Precomb[6, num].ToString(format) : "";
-                this.textBox_w1Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w1End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w2End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w3End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[4, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w4End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[4, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[5, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w5End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[5, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6Start_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[6, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_w6End_Precomb_Const.Text = ((double)this.startEnd_Precomb_Const[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[6, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w1End_Precomb_Const.Text = (this.startEnd_Precomb_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w2End_Precomb_Const.Text = (this.startEnd_Precomb_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w3End_Precomb_Const.Text = (this.startEnd_Precomb_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[4, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[4, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w4End_Precomb_Const.Text = (this.startEnd_Precomb_Const[4, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[4, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[5, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[5, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w5End_Precomb_Const.Text = (this.startEnd_Precomb_Const[5, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[5, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6Start_Precomb_Const.Text = (this.startEnd_Precomb_Const[6, 1, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[6, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_w6End_Precomb_Const.Text = (this.startEnd_Precomb_Const[6, 2, num] >= 0.0) ? System.Math.Min(this.startEnd_Precomb_Const[6, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_w1Trib_Precomb_Const.Text = this.tribWidth_Precomb_Const[1, num] != 1.0 ? this.tribWidth_Precomb_Const[1, num].ToString("F2") : "1.00";
                 this.textBox_w2Trib_Precomb_Const.Text = this.tribWidth_Precomb_Const[2, num] != 1.0 ? this.tribWidth_Precomb_Const[2, num].ToString("F2") : "1.00";
                 this.textBox_w3Trib_Precomb_Const.Text = this.tribWidth_Precomb_Const[3, num] != 1.0 ? this.tribWidth_Precomb_Const[3, num].ToString("F2") : "1.00";
@@ -457,12 +457,12 @@ namespace SteelBm
             // load the variable loads
             if (this.preCombined == "n")
             {
-                this.textBox_s1Start.Text = ((double)this.startEndVariable[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s1End.Text = ((double)this.startEndVariable[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2Start.Text = ((double)this.startEndVariable[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2End.Text = ((double)this.startEndVariable[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3Start.Text = ((double)this.startEndVariable[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3End.Text = ((double)this.startEndVariable[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1Start.Text = (this.startEndVariable[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1End.Text = (this.startEndVariable[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2Start.Text = (this.startEndVariable[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2End.Text = (this.startEndVariable[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3Start.Text = (this.startEndVariable[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3End.Text = (this.startEndVariable[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable[3, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_s1TribWidth.Text = this.tribWidthVariable[1, num] != 1.0 ? this.tribWidthVariable[1, num].ToString("F2") : "1.00";
                 this.textBox_s2TribWidth.Text = this.tribWidthVariable[2, num] != 1.0 ? this.tribWidthVariable[2, num].ToString("F2") : "1.00";
                 this.textBox_s3TribWidth.Text = this.tribWidthVariable[3, num] != 1.0 ? this.tribWidthVariable[3, num].ToString("F2") : "1.00";
@@ -505,12 +505,12 @@ namespace SteelBm
                 this.textBox_s3EndWind.Text = this.variable[3, 2, 5, num] != 0.0 ? this.variable[3, 2, 5, num].ToString(format) : "";
                 this.textBox_s3StartSeismic.Text = this.variable[3, 1, 6, num] != 0.0 ? this.variable[3, 1, 6, num].ToString(format) : "";
                 this.textBox_s3EndSeismic.Text = this.variable[3, 2, 6, num] != 0.0 ? this.variable[3, 2, 6, num].ToString(format) : "";
-                this.textBox_s1Start_Const.Text = ((double)this.startEndVariable_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s1End_Const.Text = ((double)this.startEndVariable_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2Start_Const.Text = ((double)this.startEndVariable_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2End_Const.Text = ((double)this.startEndVariable_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3Start_Const.Text = ((double)this.startEndVariable_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3End_Const.Text = ((double)this.startEndVariable_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1Start_Const.Text = (this.startEndVariable_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1End_Const.Text = (this.startEndVariable_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2Start_Const.Text = (this.startEndVariable_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2End_Const.Text = (this.startEndVariable_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3Start_Const.Text = (this.startEndVariable_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3End_Const.Text = (this.startEndVariable_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_s1Trib_Const.Text = this.tribWidthVariable_Const[1, num] != 1.0 ? this.tribWidthVariable_Const[1, num].ToString("F2") : "1.00";
                 this.textBox_s2Trib_Const.Text = this.tribWidthVariable_Const[2, num] != 1.0 ? this.tribWidthVariable_Const[2, num].ToString("F2") : "1.00";
                 this.textBox_s3Trib_Const.Text = this.tribWidthVariable_Const[3, num] != 1.0 ? this.tribWidthVariable_Const[3, num].ToString("F2") : "1.00";
@@ -531,12 +531,12 @@ namespace SteelBm
             }
             else
             {
-                this.textBox_s1Start_Precomb.Text = ((double)this.startEndVariable_Precomb[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s1End_Precomb.Text = ((double)this.startEndVariable_Precomb[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2Start_Precomb.Text = ((double)this.startEndVariable_Precomb[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2End_Precomb.Text = ((double)this.startEndVariable_Precomb[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3Start_Precomb.Text = ((double)this.startEndVariable_Precomb[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3End_Precomb.Text = ((double)this.startEndVariable_Precomb[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1Start_Precomb.Text = (this.startEndVariable_Precomb[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1End_Precomb.Text = (this.startEndVariable_Precomb[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2Start_Precomb.Text = (this.startEndVariable_Precomb[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2End_Precomb.Text = (this.startEndVariable_Precomb[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3Start_Precomb.Text = (this.startEndVariable_Precomb[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3End_Precomb.Text = (this.startEndVariable_Precomb[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb[3, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_s1TribWidth_Precomb.Text = this.tribWidthVariable_Precomb[1, num] != 1.0 ? this.tribWidthVariable_Precomb[1, num].ToString("F2") : "1.00";
                 this.textBox_s2TribWidth_Precomb.Text = this.tribWidthVariable_Precomb[2, num] != 1.0 ? this.tribWidthVariable_Precomb[2, num].ToString("F2") : "1.00";
                 this.textBox_s3TribWidth_Precomb.Text = this.tribWidthVariable_Precomb[3, num] != 1.0 ? this.tribWidthVariable_Precomb[3, num].ToString("F2") : "1.00";
@@ -548,12 +548,12 @@ namespace SteelBm
                 this.textBox_s2EndLoad_Precomb.Text = this.variable_Precomb[2, 2, num] != 0.0 ? this.variable_Precomb[2, 2, num].ToString(format) : "";
                 this.textBox_s3StartLoad_Precomb.Text = this.variable_Precomb[3, 1, num] != 0.0 ? this.variable_Precomb[3, 1, num].ToString(format) : "";
                 this.textBox_s3EndLoad_Precomb.Text = this.variable_Precomb[3, 2, num] != 0.0 ? this.variable_Precomb[3, 2, num].ToString(format) : "";
-                this.textBox_s1Start_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s1End_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2Start_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s2End_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3Start_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_s3End_Precomb_Const.Text = ((double)this.startEndVariable_Precomb_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1Start_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[1, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[1, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s1End_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[1, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[1, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2Start_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[2, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[2, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s2End_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[2, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[2, 2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3Start_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[3, 1, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[3, 1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_s3End_Precomb_Const.Text = (this.startEndVariable_Precomb_Const[3, 2, num] >= 0.0) ? System.Math.Min(this.startEndVariable_Precomb_Const[3, 2, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_s1Trib_Precomb_Const.Text = this.tribWidthVariable_Precomb_Const[1, num] != 1.0 ? this.tribWidthVariable_Precomb_Const[1, num].ToString("F2") : "1.00";
                 this.textBox_s2Trib_Precomb_Const.Text = this.tribWidthVariable_Precomb_Const[2, num] != 1.0 ? this.tribWidthVariable_Precomb_Const[2, num].ToString("F2") : "1.00";
                 this.textBox_s3Trib_Precomb_Const.Text = this.tribWidthVariable_Precomb_Const[3, num] != 1.0 ? this.tribWidthVariable_Precomb_Const[3, num].ToString("F2") : "1.00";
@@ -569,12 +569,12 @@ namespace SteelBm
             {
                 // Point-load and moment distances follow the same rules: a negative value means an
                 // empty slot, and other values are capped at the span length.
-                this.textBox_P1Dist.Text = ((double)this.dist[1, num] >= 0.0) ? System.Math.Min(this.dist[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P2Dist.Text = ((double)this.dist[2, num] >= 0.0) ? System.Math.Min(this.dist[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P3Dist.Text = ((double)this.dist[3, num] >= 0.0) ? System.Math.Min(this.dist[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P4Dist.Text = ((double)this.dist[4, num] >= 0.0) ? System.Math.Min(this.dist[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P5Dist.Text = ((double)this.dist[5, num] >= 0.0) ? System.Math.Min(this.dist[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P6Dist.Text = ((double)this.dist[6, num] >= 0.0) ? System.Math.Min(this.dist[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P1Dist.Text = (this.dist[1, num] >= 0.0) ? System.Math.Min(this.dist[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P2Dist.Text = (this.dist[2, num] >= 0.0) ? System.Math.Min(this.dist[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P3Dist.Text = (this.dist[3, num] >= 0.0) ? System.Math.Min(this.dist[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P4Dist.Text = (this.dist[4, num] >= 0.0) ? System.Math.Min(this.dist[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P5Dist.Text = (this.dist[5, num] >= 0.0) ? System.Math.Min(this.dist[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P6Dist.Text = (this.dist[6, num] >= 0.0) ? System.Math.Min(this.dist[6, num], this.spanLength[num]).ToString("F2") : "";
                 // Point loads always show with one decimal, whatever the unit system.
                 this.textBox_P1Dead.Text = this.concentrated[1, 1, num] != 0.0 ? this.concentrated[1, 1, num].ToString("F1") : "";
                 this.textBox_P2Dead.Text = this.concentrated[2, 1, num] != 0.0 ? this.concentrated[2, 1, num].ToString("F1") : "";
@@ -612,12 +612,12 @@ namespace SteelBm
                 this.textBox_P4Seismic.Text = this.concentrated[4, 6, num] != 0.0 ? this.concentrated[4, 6, num].ToString("F1") : "";
                 this.textBox_P5Seismic.Text = this.concentrated[5, 6, num] != 0.0 ? this.concentrated[5, 6, num].ToString("F1") : "";
                 this.textBox_P6Seismic.Text = this.concentrated[6, 6, num] != 0.0 ? this.concentrated[6, 6, num].ToString("F1") : "";
-                this.textBox_P1Dist_Const.Text = ((double)this.dist_Const[1, num] >= 0.0) ? System.Math.Min(this.dist_Const[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P2Dist_Const.Text = ((double)this.dist_Const[2, num] >= 0.0) ? System.Math.Min(this.dist_Const[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P3Dist_Const.Text = ((double)this.dist_Const[3, num] >= 0.0) ? System.Math.Min(this.dist_Const[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P4Dist_Const.Text = ((double)this.dist_Const[4, num] >= 0.0) ? System.Math.Min(this.dist_Const[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P5Dist_Const.Text = ((double)this.dist_Const[5, num] >= 0.0) ? System.Math.Min(this.dist_Const[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P6Dist_Const.Text = ((double)this.dist_Const[6, num] >= 0.0) ? System.Math.Min(this.dist_Const[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P1Dist_Const.Text = (this.dist_Const[1, num] >= 0.0) ? System.Math.Min(this.dist_Const[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P2Dist_Const.Text = (this.dist_Const[2, num] >= 0.0) ? System.Math.Min(this.dist_Const[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P3Dist_Const.Text = (this.dist_Const[3, num] >= 0.0) ? System.Math.Min(this.dist_Const[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P4Dist_Const.Text = (this.dist_Const[4, num] >= 0.0) ? System.Math.Min(this.dist_Const[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P5Dist_Const.Text = (this.dist_Const[5, num] >= 0.0) ? System.Math.Min(this.dist_Const[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P6Dist_Const.Text = (this.dist_Const[6, num] >= 0.0) ? System.Math.Min(this.dist_Const[6, num], this.spanLength[num]).ToString("F2") : "";
                 // Construction point loads use load-type index 7 for dead and 8 for live.
                 this.textBox_P1Dead_Const.Text = this.concentrated_Const[1, 7, num] != 0.0 ? this.concentrated_Const[1, 7, num].ToString("F1") : "";
                 this.textBox_P2Dead_Const.Text = this.concentrated_Const[2, 7, num] != 0.0 ? this.concentrated_Const[2, 7, num].ToString("F1") : "";
@@ -634,24 +634,24 @@ namespace SteelBm
             }
             else
             {
-                this.textBox_P1Dist_Precomb.Text = ((double)this.dist_Precomb[1, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P2Dist_Precomb.Text = ((double)this.dist_Precomb[2, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P3Dist_Precomb.Text = ((double)this.dist_Precomb[3, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P4Dist_Precomb.Text = ((double)this.dist_Precomb[4, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P5Dist_Precomb.Text = ((double)this.dist_Precomb[5, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P6Dist_Precomb.Text = ((double)this.dist_Precomb[6, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P1Dist_Precomb.Text = (this.dist_Precomb[1, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P2Dist_Precomb.Text = (this.dist_Precomb[2, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P3Dist_Precomb.Text = (this.dist_Precomb[3, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P4Dist_Precomb.Text = (this.dist_Precomb[4, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P5Dist_Precomb.Text = (this.dist_Precomb[5, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P6Dist_Precomb.Text = (this.dist_Precomb[6, num] >= 0.0) ? System.Math.Min(this.dist_Precomb[6, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_P1_Precomb.Text = this.concentrated_Precomb[1, num] != 0.0 ? this.concentrated_Precomb[1, num].ToString("F1") : "";
                 this.textBox_P2_Precomb.Text = this.concentrated_Precomb[2, num] != 0.0 ? this.concentrated_Precomb[2, num].ToString("F1") : "";
                 this.textBox_P3_Precomb.Text = this.concentrated_Precomb[3, num] != 0.0 ? this.concentrated_Precomb[3, num].ToString("F1") : "";
                 this.textBox_P4_Precomb.Text = this.concentrated_Precomb[4, num] != 0.0 ? this.concentrated_Precomb[4, num].ToString("F1") : "";
                 this.textBox_P5_Precomb.Text = this.concentrated_Precomb[5, num] != 0.0 ? this.concentrated_Precomb[5, num].ToString("F1") : "";
                 this.textBox_P6_Precomb.Text = this.concentrated_Precomb[6, num] != 0.0 ? this.concentrated_Precomb[6, num].ToString("F1") : "";
-                this.textBox_P1Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[1, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P2Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[2, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P3Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[3, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P4Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[4, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P5Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[5, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_P6Dist_Precomb_Const.Text = ((double)this.dist_Precomb_Const[6, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P1Dist_Precomb_Const.Text = (this.dist_Precomb_Const[1, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P2Dist_Precomb_Const.Text = (this.dist_Precomb_Const[2, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P3Dist_Precomb_Const.Text = (this.dist_Precomb_Const[3, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P4Dist_Precomb_Const.Text = (this.dist_Precomb_Const[4, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P5Dist_Precomb_Const.Text = (this.dist_Precomb_Const[5, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_P6Dist_Precomb_Const.Text = (this.dist_Precomb_Const[6, num] >= 0.0) ? System.Math.Min(this.dist_Precomb_Const[6, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_P1_Precomb_Const.Text = this.concentrated_Precomb_Const[1, num] != 0.0 ? this.concentrated_Precomb_Const[1, num].ToString("F1") : "";
                 this.textBox_P2_Precomb_Const.Text = this.concentrated_Precomb_Const[2, num] != 0.0 ? this.concentrated_Precomb_Const[2, num].ToString("F1") : "";
                 this.textBox_P3_Precomb_Const.Text = this.concentrated_Precomb_Const[3, num] != 0.0 ? this.concentrated_Precomb_Const[3, num].ToString("F1") : "";
@@ -662,12 +662,12 @@ namespace SteelBm
             // load the moments
             if (this.preCombined == "n")
             {
-                this.textBox_M1Dist.Text = ((double)this.distMoment[1, num] >= 0.0) ? System.Math.Min(this.distMoment[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M2Dist.Text = ((double)this.distMoment[2, num] >= 0.0) ? System.Math.Min(this.distMoment[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M3Dist.Text = ((double)this.distMoment[3, num] >= 0.0) ? System.Math.Min(this.distMoment[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M4Dist.Text = ((double)this.distMoment[4, num] >= 0.0) ? System.Math.Min(this.distMoment[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M5Dist.Text = ((double)this.distMoment[5, num] >= 0.0) ? System.Math.Min(this.distMoment[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M6Dist.Text = ((double)this.distMoment[6, num] >= 0.0) ? System.Math.Min(this.distMoment[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M1Dist.Text = (this.distMoment[1, num] >= 0.0) ? System.Math.Min(this.distMoment[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M2Dist.Text = (this.distMoment[2, num] >= 0.0) ? System.Math.Min(this.distMoment[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M3Dist.Text = (this.distMoment[3, num] >= 0.0) ? System.Math.Min(this.distMoment[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M4Dist.Text = (this.distMoment[4, num] >= 0.0) ? System.Math.Min(this.distMoment[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M5Dist.Text = (this.distMoment[5, num] >= 0.0) ? System.Math.Min(this.distMoment[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M6Dist.Text = (this.distMoment[6, num] >= 0.0) ? System.Math.Min(this.distMoment[6, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_M1Dead.Text = this.moment[1, 1, num] != 0.0 ? this.moment[1, 1, num].ToString("F1") : "";
                 this.textBox_M2Dead.Text = this.moment[2, 1, num] != 0.0 ? this.moment[2, 1, num].ToString("F1") : "";
                 this.textBox_M3Dead.Text = this.moment[3, 1, num] != 0.0 ? this.moment[3, 1, num].ToString("F1") : "";
@@ -704,12 +704,12 @@ namespace SteelBm
                 this.textBox_M4Seismic.Text = this.moment[4, 6, num] != 0.0 ? this.moment[4, 6, num].ToString("F1") : "";
                 this.textBox_M5Seismic.Text = this.moment[5, 6, num] != 0.0 ? this.moment[5, 6, num].ToString("F1") : "";
                 this.textBox_M6Seismic.Text = this.moment[6, 6, num] != 0.0 ? this.moment[6, 6, num].ToString("F1") : "";
-                this.textBox_M1Dist_Const.Text = ((double)this.distMoment_Const[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M2Dist_Const.Text = ((double)this.distMoment_Const[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M3Dist_Const.Text = ((double)this.distMoment_Const[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M4Dist_Const.Text = ((double)this.distMoment_Const[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M5Dist_Const.Text = ((double)this.distMoment_Const[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M6Dist_Const.Text = ((double)this.distMoment_Const[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M1Dist_Const.Text = (this.distMoment_Const[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M2Dist_Const.Text = (this.distMoment_Const[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M3Dist_Const.Text = (this.distMoment_Const[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M4Dist_Const.Text = (this.distMoment_Const[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M5Dist_Const.Text = (this.distMoment_Const[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M6Dist_Const.Text = (this.distMoment_Const[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Const[6, num], this.spanLength[num]).ToString("F2") : "";
                 // Construction moments use load-type index 7 for dead and 8 for live.
                 this.textBox_M1Dead_Const.Text = this.moment_Const[1, 7, num] != 0.0 ? this.moment_Const[1, 7, num].ToString("F1") : "";
                 this.textBox_M2Dead_Const.Text = this.moment_Const[2, 7, num] != 0.0 ? this.moment_Const[2, 7, num].ToString("F1") : "";
@@ -726,24 +726,24 @@ namespace SteelBm
             }
             else
             {
-                this.textBox_M1Dist_Precomb.Text = ((double)this.distMoment_Precomb[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M2Dist_Precomb.Text = ((double)this.distMoment_Precomb[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M3Dist_Precomb.Text = ((double)this.distMoment_Precomb[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M4Dist_Precomb.Text = ((double)this.distMoment_Precomb[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M5Dist_Precomb.Text = ((double)this.distMoment_Precomb[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M6Dist_Precomb.Text = ((double)this.distMoment_Precomb[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M1Dist_Precomb.Text = (this.distMoment_Precomb[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M2Dist_Precomb.Text = (this.distMoment_Precomb[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M3Dist_Precomb.Text = (this.distMoment_Precomb[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M4Dist_Precomb.Text = (this.distMoment_Precomb[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M5Dist_Precomb.Text = (this.distMoment_Precomb[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M6Dist_Precomb.Text = (this.distMoment_Precomb[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb[6, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_M1_Precomb.Text = this.moment_Precomb[1, num] != 0.0 ? this.moment_Precomb[1, num].ToString("F1") : "";
                 this.textBox_M2_Precomb.Text = this.moment_Precomb[2, num] != 0.0 ? this.moment_Precomb[2, num].ToString("F1") : "";
                 this.textBox_M3_Precomb.Text = this.moment_Precomb[3, num] != 0.0 ? this.moment_Precomb[3, num].ToString("F1") : "";
                 this.textBox_M4_Precomb.Text = this.moment_Precomb[4, num] != 0.0 ? this.moment_Precomb[4, num].ToString("F1") : "";
                 this.textBox_M5_Precomb.Text = this.moment_Precomb[5, num] != 0.0 ? this.moment_Precomb[5, num].ToString("F1") : "";
                 this.textBox_M6_Precomb.Text = this.moment_Precomb[6, num] != 0.0 ? this.moment_Precomb[6, num].ToString("F1") : "";
-                this.textBox_M1Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[1, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M2Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[2, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M3Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[3, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M4Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[4, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M5Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[5, num], this.spanLength[num]).ToString("F2") : "";
-                this.textBox_M6Dist_Precomb_Const.Text = ((double)this.distMoment_Precomb_Const[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[6, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M1Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[1, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[1, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M2Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[2, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[2, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M3Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[3, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[3, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M4Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[4, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[4, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M5Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[5, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[5, num], this.spanLength[num]).ToString("F2") : "";
+                this.textBox_M6Dist_Precomb_Const.Text = (this.distMoment_Precomb_Const[6, num] >= 0.0) ? System.Math.Min(this.distMoment_Precomb_Const[6, num], this.spanLength[num]).ToString("F2") : "";
                 this.textBox_M1_Precomb_Const.Text = this.moment_Precomb_Const[1, num] != 0.0 ? this.moment_Precomb_Const[1, num].ToString("F1") : "";
                 this.textBox_M2_Precomb_Const.Text = this.moment_Precomb_Const[2, num] != 0.0 ? this.moment_Precomb_Const[2, num].ToString("F1") : "";
                 this.textBox_M3_Precomb_Const.Text = this.moment_Precomb_Const[3, num] != 0.0 ? this.moment_Precomb_Const[3, num].ToString("F1") : "";

@@ -23,13 +23,13 @@ namespace SteelBm
 
             // 792 / DPI keeps the text the same physical size at any screen scaling: 96 DPI gives
             // 8.25 pt and 120 DPI gives 6.6 pt.
-            Font regular = new Font("Microsoft Sans Serif", (float)(792d / (double)this.currentDPI));
-            Font bold = new Font("Microsoft Sans Serif", (float)(792d / (double)this.currentDPI), FontStyle.Bold);
-            Font italic = new Font("Microsoft Sans Serif", (float)(792d / (double)this.currentDPI), FontStyle.Italic);
+            Font regular = new Font("Microsoft Sans Serif", (float)(792d / this.currentDPI));
+            Font bold = new Font("Microsoft Sans Serif", (float)(792d / this.currentDPI), FontStyle.Bold);
+            Font italic = new Font("Microsoft Sans Serif", (float)(792d / this.currentDPI), FontStyle.Italic);
             // Wingdings renders "ü" as a check mark. 1152 / DPI gives 12 at 96 DPI, so the check
             // is drawn larger than the 8.25 pt text.
             Font font = new Font("Wingdings", (float)(1152 / this.currentDPI));
-            Font underline = new Font("Microsoft Sans Serif", (float)(792d / (double)this.currentDPI), FontStyle.Underline);
+            Font underline = new Font("Microsoft Sans Serif", (float)(792d / this.currentDPI), FontStyle.Underline);
             // This format centres text horizontally about the given x. The
             // section headings use it to centre on the underline below them.
             StringFormat centered = new StringFormat();
@@ -448,7 +448,7 @@ namespace SteelBm
                     // The slab must extend above the deck by at least 2.5590551181102361 in (65 mm
                     // / 25.4) under CSA S16-19, or by at least 2.0 in under other codes. For
                     // example, a 3.0 in deck needs a slab of at least 5.56 in under CSA.
-                    if ((this.steelCode == "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 2.5590551181102361) || (this.steelCode != "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 2.0))
+                    if ((this.steelCode == "CSA S16-19" && this.slabThick < this.deckHeight + 2.5590551181102361) || (this.steelCode != "CSA S16-19" && this.slabThick < this.deckHeight + 2.0))
                     {
                         graph2.DrawString("X", regular, Brushes.Red, 545f, 660f, far);
                     }
@@ -458,7 +458,7 @@ namespace SteelBm
                     }
                     // In US units the concrete strength must be at least 3000 psi. Exactly 3000
                     // passes.
-                    if ((double)this.fc < 3000.0)
+                    if (this.fc < 3000.0)
                     {
                         graph2.DrawString("  X", regular, Brushes.Red, 545f, 680f, far);
                     }
@@ -474,7 +474,7 @@ namespace SteelBm
                 {
                     // In this branch lengths are in centimetres: 6.5 is 65 mm and 5.08 is 2 in.
                     // These match the US limits on line 389.
-                    if ((this.steelCode == "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 6.5) || (this.steelCode != "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 5.08))
+                    if ((this.steelCode == "CSA S16-19" && this.slabThick < this.deckHeight + 6.5) || (this.steelCode != "CSA S16-19" && this.slabThick < this.deckHeight + 5.08))
                     {
                         graph2.DrawString("X", regular, Brushes.Red, 550f, 660f, far);
                     }
@@ -483,7 +483,7 @@ namespace SteelBm
                         graph2.DrawString("ü", font, Brushes.Green, 555f, 660f, far);
                     }
                     // The SI minimum strength is 20.6; lower values fail.
-                    if ((double)this.fc < 20.6)
+                    if (this.fc < 20.6)
                     {
                         graph2.DrawString("  X", regular, Brushes.Red, 550f, 680f, far);
                     }
@@ -497,7 +497,7 @@ namespace SteelBm
             {
                 // These are the same centimetre slab limits as the "si" branch. Only the concrete
                 // strength limit below differs.
-                if ((this.steelCode == "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 6.5) || (this.steelCode != "CSA S16-19" && (double)this.slabThick < (double)this.deckHeight + 5.08))
+                if ((this.steelCode == "CSA S16-19" && this.slabThick < this.deckHeight + 6.5) || (this.steelCode != "CSA S16-19" && this.slabThick < this.deckHeight + 5.08))
                 {
                     graph2.DrawString("X", regular, Brushes.Red, 555f, 660f, far);
                 }
@@ -507,7 +507,7 @@ namespace SteelBm
                 }
                 // For this unit system the minimum concrete strength is 210, not the SI value of
                 // 20.6.
-                if ((double)this.fc < 210.0)
+                if (this.fc < 210.0)
                 {
                     graph2.DrawString("  X", regular, Brushes.Red, 555f, 680f, far);
                 }
@@ -544,7 +544,7 @@ namespace SteelBm
                 // Compares demand/capacity ratios for positive and negative moment to decide
                 // between top-flange and bottom-flange Lb. The 0.01 floor keeps a zero capacity
                 // from dividing by zero. Negative moment is compared by its magnitude.
-                if ((double)this.Mmax_Const / Math.Max(0.01, (double)this.Mnx_Const) > Math.Abs((double)this.Mmax_Neg_Const) / Math.Max(0.01, (double)this.Mnx_Neg_Const))
+                if (this.Mmax_Const / Math.Max(0.01, this.Mnx_Const) > Math.Abs(this.Mmax_Neg_Const) / Math.Max(0.01, this.Mnx_Neg_Const))
                 {
                     graph2.DrawString("Unbraced Length  Lb top ........", regular, Brushes.Black, 300f, 400f);
                     // Lb_top and Lb_bot are indexed by the controlling [a, k] pair for the same
@@ -559,7 +559,7 @@ namespace SteelBm
                     graph2.DrawString(this.feet, regular, Brushes.Black, 510f, 400f);
                 }
             }
-            else if ((double)this.Mmax_Pos / Math.Max(0.01, (double)this.Mnx_Pos) > Math.Abs((double)this.Mmax_Neg) / Math.Max(0.01, (double)this.Mnx_Neg))
+            else if (this.Mmax_Pos / Math.Max(0.01, this.Mnx_Pos) > Math.Abs(this.Mmax_Neg) / Math.Max(0.01, this.Mnx_Neg))
             {
                 graph2.DrawString("Unbraced Length  Lb top ........", regular, Brushes.Black, 300f, 400f);
                 graph2.DrawString(this.Lb_top[this.a_controls, this.k_controls].ToString("F2"), regular, Brushes.Blue, 500f, 400f, far);
@@ -711,7 +711,7 @@ namespace SteelBm
                     // In US units the stud must reach at least 1.5 in above the deck top and stop
                     // at least 0.5 in below the slab top. For example, with a 3 in deck and a 6.5
                     // in slab, a stud from 4.5 to 6.0 in passes.
-                    if (this.studLength < (double)this.deckHeight + 1.5 || this.studLength > (double)this.slabThick - 0.5)
+                    if (this.studLength < this.deckHeight + 1.5 || this.studLength > this.slabThick - 0.5)
                     {
                         graph2.DrawString("X", regular, Brushes.Red, 545f, 700f, far);
                     }
@@ -721,7 +721,7 @@ namespace SteelBm
                     }
                     // The composite summary fails on any of three things: the moment ratio, the
                     // stud length bounds, or too few studs.
-                    if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < (double)this.deckHeight + 1.5 || this.studLength > (double)this.slabThick - 0.5 || (double)this.studNumber[this.k_Pos] < this.studNumberMin)
+                    if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < this.deckHeight + 1.5 || this.studLength > this.slabThick - 0.5 || this.studNumber[this.k_Pos] < this.studNumberMin)
                     {
                         graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
@@ -734,7 +734,7 @@ namespace SteelBm
                 {
                     // These are the centimetre forms of the US limits: 3.81 is 1.5 in and 1.27 is
                     // 0.5 in. Every non-US unit system uses them.
-                    if (this.studLength < (double)this.deckHeight + 3.81 || this.studLength > (double)this.slabThick - 1.27)
+                    if (this.studLength < this.deckHeight + 3.81 || this.studLength > this.slabThick - 1.27)
                     {
                         graph2.DrawString("X", regular, Brushes.Red, 545f, 700f, far);
                     }
@@ -742,7 +742,7 @@ namespace SteelBm
                     {
                         graph2.DrawString("ü", font, Brushes.Green, 550f, 700f, far);
                     }
-                    if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < (double)this.deckHeight + 3.81 || this.studLength > (double)this.slabThick - 1.27 || (double)this.studNumber[this.k_Pos] < this.studNumberMin)
+                    if (this.Mx_ratio_comp[this.k_Pos] > 1.0 || this.studLength < this.deckHeight + 3.81 || this.studLength > this.slabThick - 1.27 || this.studNumber[this.k_Pos] < this.studNumberMin)
                     {
                         graph2.DrawString("WARNING: COMPOSITE DESIGN IS NOT OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
@@ -751,7 +751,7 @@ namespace SteelBm
                         graph2.DrawString("COMPOSITE DESIGN IS OK", italic, Brushes.Red, 420f, 820f, centered);
                     }
                 }
-                if ((double)this.studNumber[this.k_Pos] < this.studNumberMin)
+                if (this.studNumber[this.k_Pos] < this.studNumberMin)
                 {
                     graph2.DrawString("X", regular, Brushes.Red, 550f, 720f, far);
                 }
