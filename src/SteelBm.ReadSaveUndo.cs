@@ -543,8 +543,8 @@ namespace SteelBm
                 {
                     for (int j = 0; j <= 5; j++)
                     {
-                        serviceFactors_UserDefined[j, j] = 0.0;
-                        factoredFactors_UserDefined[j, j] = 0.0;
+                        serviceFactors_UserDefined[i, j] = 0.0;
+                        factoredFactors_UserDefined[i, j] = 0.0;
                     }
                 }
                 // With no user-defined factors saved, f1 defaults to "0.5".
